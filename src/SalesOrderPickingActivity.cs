@@ -1,0 +1,352 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Android.App;
+using Android.OS;
+using Android.Preferences;
+using Android.Runtime;
+using Android.Support.Design.Widget;
+using Android.Views;
+using Android.Widget;
+using WarehouseManagement.Classes;
+using WarehouseManagement.Classes.WebServices;
+
+namespace WarehouseManagement
+{
+    [Activity(Label = "@string/pick_order_title", MainLauncher = false, Theme = "@style/AppTheme.NoActionBar")]
+    public class SalesOrderPickingActivity : BaseActivity
+    {
+        private ListView                            lvSalesOrderItems;
+        private TextView                            tvStatus;
+        private TextView                            statusView;
+        private SalesOrderLineItemListViewAdapter   linesAdapter;
+        private EditText                            textViewBarcode;
+        private EditText                            textViewQty;
+        private TextView                            tvSalesOrderNumber;
+
+        private SQLite.SQLiteConnection             db;
+        private string                              serverNameValue;
+        private TextView                            textViewItemsToGo;
+        private Button                              buttonGetUpdateQty;
+        private TextView                            tvSalesOrderDate;
+        private Switch                              switchFastMode;
+        private string                              aPIKeyValue;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            var fab = FindViewById<FloatingActionButton>(Resource.Id.fab);
+            fab.Click += FabOnClick;
+
+            tvStatus            = FindViewById<TextView>    (Resource.Id.textView_Status);
+            statusView          = FindViewById<TextView>    (Resource.Id.statusView);
+
+            // Both status views stay hidden on this screen.
+            tvStatus.Visibility     = ViewStates.Gone;
+            statusView.Visibility   = ViewStates.Gone;
+
+            tvSalesOrderNumber      = FindViewById<TextView>    (Resource.Id.textView_SalesOrder);
+            tvSalesOrderDate        = FindViewById<TextView>    (Resource.Id.textView_SalesOrderDate);
+            textViewBarcode         = FindViewById<EditText>    (Resource.Id.editText_Barcode);
+            textViewQty             = FindViewById<EditText>    (Resource.Id.editText_QuantityToPick);
+            textViewItemsToGo       = FindViewById<TextView>    (Resource.Id.textView_ItemsToGo);
+
+            var selectItem = FindViewById<Button>(Resource.Id.button_SelectItem);
+            selectItem.Click              += ItemSelected;
+            textViewBarcode.FocusChange   += ItemSelected;
+
+
+            buttonGetUpdateQty  = FindViewById<Button>(Resource.Id.button_GetUpdateQty);
+            buttonGetUpdateQty.Click    += ItemPicked;
+
+            // The order code from the intent is shown straight away. LoadSalesOrderDetails then
+            // replaces it with the code the server returns, and that code is what later database
+            // queries filter on.
+            tvSalesOrderNumber.Text     = Intent.GetStringExtra("SalesOrder");
+
+            switchFastMode      = FindViewById<Switch>(Resource.Id.switch_FastMode);
+
+            var lvListView      = FindViewById<ListView>(Resource.Id.listView_SalesOrderItems);
+            lvSalesOrderItems   = lvListView;
+
+
+            var prefs           = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
+            serverNameValue     = prefs.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
+            aPIKeyValue         = prefs.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
+
+            var statusTextView  = FindViewById<TextView>(Resource.Id.loggedIn);
+
+            if (ApplicationVariables.IsLoggedIn)
+            {
+                statusTextView.Text = "Logged In: " + prefs.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
+            }
+            else
+            {
+                statusTextView.Visibility = ViewStates.Invisible;
+            }
+
+            // Each activity instance opens its own connection to the shared database file.
+            // CreateTable leaves an existing table and its rows in place.
+            db      = new SQLite.SQLiteConnection(ApplicationVariables.DbPath);
+            db.CreateTable<WarehouseManagement.Classes.SalesOrderLineItem>();
+
+            LoadSalesOrderDetails();
+        }
+
+        private void LoadSalesOrderDetails()
+        {
+            // new Uri throws unless the server preference holds an absolute URI. The empty-string
+            // default set in OnCreate would fail here.
+            using (var o = new SalesOrderWebService(new Uri(serverNameValue)))
+            {
+                var orderDetails    = o.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                tvSalesOrderNumber.Text = orderDetails.Code;
+                tvSalesOrderDate.Text   = orderDetails.DateOrdered.ToShortDateString();
+
+                var linesList = new SalesOrderLineItemData();
+
+                foreach (var l in orderDetails.Lines)
+                {
+                    var line        = new WarehouseManagement.Classes.SalesOrderLineItem()
+                    {
+                        Code        = l.Item,
+                        Description = l.ItemDescription,
+                        Bin         = string.Empty,
+                        Qty         = (double) (l.QtyOrdered),
+                        SalesOrder  = orderDetails.Code,
+                        Barcode     = l.Barcode,
+                        Line        = l.Line
+                    };
+
+                    // An existing row is found by order code, item and line number together. When
+                    // it exists, the stored Id and picked progress are copied onto the fresh
+                    // server line, so picking survives a reload. The server's quantity and
+                    // description are refreshed in memory only and are not written back here.
+                    var x        = db.Table<SalesOrderLineItem>().Where(s => s.SalesOrder == orderDetails.Code && s.Code == l.Item && s.Line == l.Line).FirstOrDefault();
+
+                    if (x == null)
+                    {
+                        db.Insert(line);
+                        db.Update(line);
+                    }
+                    else
+                    {
+                        line.Id = x.Id;
+                        line.Picked     = x.Picked;
+                        line.PickedQty  = x.PickedQty;
+                    }
+
+                    linesList.Lines.Add(line);
+                }
+
+                // Lines are ordered by SalesOrderLineItemHelper before binding. List positions,
+                // and so the first-match order in the scan loops, follow this sort.
+                linesList.Lines.Sort(new SalesOrderLineItemHelper());
+                
+                linesAdapter        = new SalesOrderLineItemListViewAdapter(linesList.Lines);
+                // Unselected is the adapter's count of lines still shown as not picked, and the
+                // screen shows it as the remaining-lines figure.
+                textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+                lvSalesOrderItems.Adapter   = linesAdapter;
+            }
+        }
+
+        protected override int GetContentView()
+        {
+            return Resource.Layout.SalesOrderPicking;
+        }
+
+        private void ItemSelected(object sender, EventArgs eventArgs)
+        {
+            // If they've entered a value in the box and left the focus on barcode this shouldn't even fire.
+            var CurrentQty = textViewQty.Text;
+
+            // The lookup only runs while the quantity box is empty. FocusChange fires both when
+            // the barcode box gains focus and when it loses it, so a typed quantity stops a second
+            // lookup from overwriting it.
+            if(string.IsNullOrEmpty(CurrentQty))
+            {
+                var itemFound = false;
+
+                for (var i = 0; i <= linesAdapter.Count - 1; i++)
+                {
+                    var currentItem = linesAdapter[i];
+
+                    // An item matches by item code or barcode, ignoring case under the current
+                    // culture. The first matching line in the sorted list wins, and the loop stops
+                    // there.
+                    if ((
+                            currentItem.Code != null && 
+                            currentItem.Code.Equals(textViewBarcode.Text, StringComparison.CurrentCultureIgnoreCase)
+                         ) ||
+                         (
+                            currentItem.Barcode != null &&
+                            currentItem.Barcode.Equals(textViewBarcode.Text, StringComparison.CurrentCultureIgnoreCase)
+                         )  
+                       )
+                    {
+                        itemFound = true;
+
+                        // The scanned barcode is replaced by the item code, so ItemPicked matches
+                        // the same line through its Code.
+                        textViewBarcode.Text    = currentItem.Code;
+
+                        // Remaining quantity to suggest: ordered 5 and picked 2 gives 3.
+                        // Over-picking, such as ordered 2 and picked 3, is clamped to 0 rather
+                        // than shown as negative.
+                        var qty = currentItem.Qty - currentItem.PickedQty;
+
+                        if (qty <= 0)
+                        {
+                            qty = 0;
+                        }
+
+                        textViewQty.Text = qty.ToString(CultureInfo.CurrentCulture);
+
+                        if (qty == 1 || switchFastMode.Checked)
+                        {
+                            // In fast mode every scan books the quantity_1 string, even when the
+                            // remaining quantity is larger. ItemPicked parses this text with
+                            // Convert.ToInt32.
+                            textViewQty.Text = Resources.GetString(Resource.String.quantity_1);
+
+                            // Now update it in the database...just in case somebody decides to scan an item, not pick it and then choose another sales order.
+                            var s = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.Id == currentItem.Id);
+                            var o = s.FirstOrDefault();
+
+                            if (o != null)
+                            {
+                                o.PickedQty = currentItem.PickedQty;
+                                db.Update(o);
+                            }
+
+                            // This runs ItemPicked at once, while the barcode box still holds the
+                            // matched item code and the quantity box holds the quantity_1 string.
+                            // Both must stay set until then, because ItemPicked reads both fields
+                            // before clearing them.
+                            buttonGetUpdateQty.CallOnClick();
+                        }
+                        else
+                        {
+                            textViewQty.RequestFocus();
+                        }
+
+                        break;
+                    }
+                }
+
+                if (itemFound)
+                {
+                    // This rebuilds the adapter from the server and the local rows. It fetches the
+                    // whole order again on every scan or pick, and the row counter below comes
+                    // from the new adapter.
+                    LoadSalesOrderDetails();
+                    linesAdapter.NotifyDataSetChanged();
+
+                    textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+                }
+                else
+                {
+                    ToastNotification.TostMessage(Resources.GetString(Resource.String.item_not_found));
+                    textViewBarcode.SelectAll();
+                }   
+            }
+        }
+
+        private void ItemPicked(object sender, EventArgs eventArgs)
+        {
+            for (var i = 0; i <= linesAdapter.Count - 1; i++)
+            {
+                var currentItem = linesAdapter[i];
+
+                if ((
+                        currentItem.Code != null && 
+                        currentItem.Code.Equals(textViewBarcode.Text, StringComparison.CurrentCultureIgnoreCase)
+                    ) ||
+                    (
+                        currentItem.Barcode != null &&
+                        currentItem.Barcode.Equals(textViewBarcode.Text, StringComparison.CurrentCultureIgnoreCase)
+                    )
+                )
+                {
+                    // Convert.ToInt32 throws FormatException on empty or non-integer text. The
+                    // quantity box must therefore hold a whole number whenever this button is
+                    // pressed.
+                    var qty                 = System.Convert.ToInt32(textViewQty.Text, CultureInfo.CurrentCulture);
+
+                    textViewBarcode.Text    = string.Empty;
+                    textViewQty.Text        = string.Empty;
+
+                    textViewBarcode.RequestFocus();
+
+                    currentItem.Picked      = currentItem.PickedQty >= currentItem.Qty;
+                    currentItem.PickedQty  += qty;
+
+                    var s = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.Id == currentItem.Id);
+                    var o = s.FirstOrDefault();
+
+                    if (o != null)
+                    {
+                        o.Picked    = currentItem.PickedQty >= currentItem.Qty;
+                        o.PickedQty = currentItem.PickedQty;
+                        db.Update(o);
+                    }
+
+                    break;          
+                }
+            }
+
+            LoadSalesOrderDetails();
+            linesAdapter.NotifyDataSetChanged();
+            textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+        }
+
+        private void FabOnClick(object sender, EventArgs eventArgs)
+        {
+            // Check to see if we've finished.
+            var s     = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.SalesOrder ==  tvSalesOrderNumber.Text || s1.SalesOrder == string.Empty);
+
+            bool allPicked  = true;
+
+            foreach (var o in s)
+            {
+                // Only rows with a positive line number can block completion. Rows with Line 0 or
+                // below never count as unpicked.
+                if (o.Line > 0 && ! o.Picked)
+                {
+                    allPicked = false;
+                }
+            }
+
+            if (allPicked)
+            {
+                foreach (var o in s)
+                {
+                    db.Delete<WarehouseManagement.Classes.SalesOrderLineItem>(o.Id);
+                    db.Update(o);
+                }
+
+                var view = (View) sender;
+                Snackbar.Make(view, Resources.GetString(Resource.String.order_picked_user_will_be_returned_to_order_list), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.action_OK), (View.IOnClickListener)null).Show();
+
+                // The server is told the order is picked only after the local rows have been
+                // removed. The order list is then opened as a new activity.
+                using (var c = new SalesOrderWebService(new Uri(serverNameValue)))
+                {
+                    c.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
+
+                    using (var newActivity = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
+                    {
+                        StartActivity(newActivity);
+                    }
+                }
+            }
+            else
+            {
+                var view = (View) sender;
+                Snackbar.Make(view, Resources.GetString(Resource.String.order_still_has_unpicked_lines), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.action_OK), (View.IOnClickListener) null).Show();
+            }
+        }
+    }
+}
