@@ -13,7 +13,6 @@ using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
 using WarehouseManagement.Classes;
-using WarehouseManagement.Classes.ResponseModels;
 using WarehouseManagement.Classes.WebServices;
 using Xamarin.Essentials;
 

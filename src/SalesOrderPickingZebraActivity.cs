@@ -8,6 +8,7 @@ using Android.Content;
 using Android.Preferences;
 using WarehouseManagement.Classes;
 using WarehouseManagement.Classes.WebServices;
+using WarehouseManagement.TeldeMexSalesOrders;
 using SQLite;
 
 namespace WarehouseManagement
@@ -86,14 +87,14 @@ namespace WarehouseManagement
         {
             using (SalesOrderWebService service = new SalesOrderWebService(new Uri(serverNameValue)))
             {
-                SalesOrder orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                TClearSOHeaderDetails orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
 
                 RunOnUiThread(() => tvSalesOrderNumber.Text = orderDetails.Code);
                 RunOnUiThread(() => tvSalesOrderDate.Text = orderDetails.DateOrdered.ToShortDateString());
 
                 SalesOrderLineItemData lineAndUomData = new SalesOrderLineItemData();
 
-                foreach (SalesOrderLine line in orderDetails.Lines)
+                foreach (TClearSOLineDetail line in orderDetails.Lines)
                 {
                     var currentItem = new SalesOrderLineItem
                     {

@@ -250,8 +250,15 @@ namespace WarehouseManagement
                     using (BaseWebService baseWebService = new BaseWebService(new Uri(trimmedUrl)))
                     {
                         canConnect = baseWebService.Ping();
+                    }
 
+                    if (canConnect)
+                    {
                         Make(view, Resources.GetString(Resource.String.settings_test_message), Android.Support.Design.Widget.Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.test), (Android.Views.View.IOnClickListener)null).Show();
+                    }
+                    else
+                    {
+                        Make(view, Resources.GetString(Resource.String.network_error), Android.Support.Design.Widget.Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.network_error_dismiss), (Android.Views.View.IOnClickListener)null).Show();
                     }
                 }
                 else

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Android.Views;
 using Android.Widget;
 
-using Android.Graphics;
-
 namespace WarehouseManagement.Classes
 {
     class SalesOrderLineItemListViewAdapter : BaseAdapter<SalesOrderLineItem>

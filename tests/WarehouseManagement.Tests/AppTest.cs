@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Android.Widget;
+using AndroidStandIn;
+using TeldeMexServer;
+using WarehouseManagement.Classes;
+using Xunit;
+
+namespace WarehouseManagement.Tests
+{
+    /// <summary>
+    /// Starts the app on the stand-in device, as the launcher does, against the stand-in server
+    /// running in-process on a free loopback port. Each test begins with an empty personal folder
+    /// (no database, no preferences) and nobody signed in, as after a fresh install.
+    /// </summary>
+    public abstract class AppTest
+    {
+        protected const string Zebra = "Zebra Technologies";
+
+        protected static readonly SoapServer Server;
+        protected static readonly string ServerAddress;
+
+        static AppTest()
+        {
+            var port = FreePort();
+            ServerAddress = "http://127.0.0.1:" + port + "/webservices";
+            Server = new SoapServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), port, TextWriter.Null);
+            Server.Start();
+        }
+
+        protected AppTest()
+        {
+            var personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            if (Directory.Exists(personal))
+            {
+                Directory.Delete(personal, true);
+            }
+            Directory.CreateDirectory(personal);
+            ApplicationVariables.IsLoggedIn = false;
+            ApplicationVariables.LoggedInUser = null;
+        }
+
+        protected Device Device { get; private set; }
+
+        protected string Title => Device.Top.Title;
+
+        /// <summary>An address where nothing listens.</summary>
+        protected static string DeadAddress => "http://127.0.0.1:" + FreePort() + "/webservices";
+
+        /// <summary>Starts the app afresh; what it saved before stays, as after a restart.</summary>
+        protected void Start(string manufacturer = "Google", bool offline = false)
+        {
+            Device = new Device(manufacturer, offline, null);
+            Device.Start(typeof(MainActivity).Assembly);
+        }
+
+        /// <summary>Home → Settings → server address → Save, then Login as the user.</summary>
+        protected void StartSignedIn(string manufacturer = "Google")
+        {
+            Start(manufacturer);
+            Do("tap ButtonSettings", "type editTextServerName " + ServerAddress, "tap buttonSave");
+            SignIn("admin", "admin");
+        }
+
+        protected void SignIn(string user, string password)
+        {
+            Do("tap ButtonLogin", "type textboxUsername " + user, "type textboxPassword " + password, "tap ButtonLogin");
+        }
+
+        protected void Do(params string[] actions)
+        {
+            foreach (var action in actions)
+            {
+                Device.Do(action);
+            }
+        }
+
+        protected string Text(string id) => Device.Find<TextView>(id).Text;
+
+        protected string ResourceString(int id) => Device.Resources.GetString(id);
+
+        protected string Setting(int key) => Device.Preferences.GetString(ResourceString(key), null);
+
+        protected void AssertShown(string kind, string text)
+        {
+            Assert.Contains(Device.Messages, m => m.StartsWith(kind + ": " + text, StringComparison.Ordinal));
+        }
+
+        /// <summary>The lines that a picking screen's list shows, in its order.</summary>
+        protected List<SalesOrderLineItem> Lines(string listId)
+        {
+            var adapter = (SalesOrderLineItemListViewAdapter)Device.Find<ListView>(listId).Adapter;
+            return Enumerable.Range(0, adapter.Count).Select(i => adapter[i]).ToList();
+        }
+
+        protected SalesOrderLineItem Line(string listId, string code) => Lines(listId).Single(l => l.Code == code);
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+}
