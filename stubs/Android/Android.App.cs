@@ -44,8 +44,6 @@ namespace Android.App
 
         internal IMenu OptionsMenu { get; set; }
 
-        internal bool IsFinishing { get; private set; }
-
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
         }
@@ -108,7 +106,6 @@ namespace Android.App
 
         public virtual void Finish()
         {
-            IsFinishing = true;
             Device.Current.Post(() => Device.Current.Finish(this));
         }
 
