@@ -27,15 +27,13 @@ namespace Android.App
 
     public class Activity : Context
     {
-        private readonly Lazy<Window> window = new Lazy<Window>(() => new Window());
-
         public Intent Intent { get; set; }
 
         public string Title { get; set; }
 
         public MenuInflater MenuInflater => new MenuInflater(this);
 
-        public Window Window => window.Value;
+        public Window Window { get; } = new Window();
 
         /// <summary>The view that has the focus in this activity's window, or null.</summary>
         public View CurrentFocus { get; private set; }

@@ -60,11 +60,9 @@ namespace Android.Views
 
     public class Window : Java.Lang.Object
     {
-        internal SoftInput SoftInputMode { get; private set; }
-
+        /// <summary>There is no soft keyboard on the stand-in device, so there is nothing to hide.</summary>
         public void SetSoftInputMode(SoftInput mode)
         {
-            SoftInputMode = mode;
         }
     }
 

@@ -56,8 +56,7 @@ namespace AndroidStandIn
                     Visible(id).RequestFocus();
                     break;
                 case "menu":
-                    var item = (Top.OptionsMenu as Menu)?.Items.FirstOrDefault(i => i.IsVisible && Name(i.ItemId) == id)
-                        ?? throw new ActionException("no options-menu item " + id);
+                    var item = VisibleItem(Top.OptionsMenu, id) ?? throw new ActionException("no options-menu item " + id);
                     Top.OnOptionsItemSelected(item);
                     break;
                 case "drawer":
@@ -69,8 +68,7 @@ namespace AndroidStandIn
                         throw new ActionException("the drawer is closed: open it with 'drawer'");
                     }
                     var navigation = Find<NavigationView>("nav_view");
-                    var navItem = ((Menu)navigation.Menu).Items.FirstOrDefault(i => i.IsVisible && Name(i.ItemId) == id)
-                        ?? throw new ActionException("no drawer item " + id);
+                    var navItem = VisibleItem(navigation.Menu, id) ?? throw new ActionException("no drawer item " + id);
                     navigation.Select(navItem);
                     break;
                 case "back":
@@ -127,12 +125,11 @@ namespace AndroidStandIn
             var drawer = Find<DrawerLayout>("drawer_layout");
             if (drawer != null && drawer.IsDrawerOpen((int)GravityFlags.Start))
             {
-                var items = ((Menu)Find<NavigationView>("nav_view").Menu).Items.Where(i => i.IsVisible);
-                screen.AppendLine("  drawer: " + string.Join(" | ", items.Select(i => Name(i.ItemId) + " \"" + i.Title + "\"")));
+                screen.AppendLine("  drawer: " + Entries(Find<NavigationView>("nav_view").Menu));
             }
-            if (Top.OptionsMenu is Menu menu)
+            if (Top.OptionsMenu != null)
             {
-                screen.AppendLine("  menu: " + string.Join(" | ", menu.Items.Where(i => i.IsVisible).Select(i => Name(i.ItemId) + " \"" + i.Title + "\"")));
+                screen.AppendLine("  menu: " + Entries(Top.OptionsMenu));
             }
             return screen.ToString();
         }
@@ -212,6 +209,17 @@ namespace AndroidStandIn
         }
 
         private string Name(int id) => Resources.Name("Id", id);
+
+        private MenuItem VisibleItem(IMenu menu, string id)
+        {
+            return (menu as Menu)?.Items.FirstOrDefault(i => i.IsVisible && Name(i.ItemId) == id);
+        }
+
+        /// <summary>A menu's visible items, e.g. nav_home "Home" | login "Login".</summary>
+        private string Entries(IMenu menu)
+        {
+            return string.Join(" | ", ((Menu)menu).Items.Where(i => i.IsVisible).Select(i => Name(i.ItemId) + " \"" + i.Title + "\""));
+        }
 
         private DrawerLayout Drawer()
         {
