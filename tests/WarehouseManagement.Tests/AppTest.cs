@@ -14,8 +14,8 @@ namespace WarehouseManagement.Tests
 {
     /// <summary>
     /// Starts the app on the stand-in device, as the launcher does, against the stand-in server
-    /// running in-process on a free loopback port. Each test begins with an empty personal folder
-    /// (no database, no preferences) and nobody signed in, as after a fresh install.
+    /// running in-process on a free loopback port. Each test begins with no database, no preferences
+    /// and nobody signed in, as after a fresh install.
     /// </summary>
     public abstract class AppTest
     {
@@ -34,12 +34,13 @@ namespace WarehouseManagement.Tests
 
         protected AppTest()
         {
-            var personal = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            if (Directory.Exists(personal))
+            // Only what the app writes there goes: its database and its shared preferences.
+            File.Delete(ApplicationVariables.DbPath);
+            var preferences = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "shared_prefs");
+            if (Directory.Exists(preferences))
             {
-                Directory.Delete(personal, true);
+                Directory.Delete(preferences, true);
             }
-            Directory.CreateDirectory(personal);
             ApplicationVariables.IsLoggedIn = false;
             ApplicationVariables.LoggedInUser = null;
         }

@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using Xunit;
 
 namespace WarehouseManagement.Tests
@@ -22,9 +23,25 @@ namespace WarehouseManagement.Tests
         }
 
         [Fact]
-        public void ScannedItemsAreBookedCappedAtWhatIsLeftAndANonNumberIsRefused()
+        public void AnOrderCompletesOnlyWhenAllIsPickedAndScansAreBookedCappedAtWhatIsLeft()
         {
             StartSignedIn(Zebra);
+            Do("scan code39 SO1002", "tap fab");
+            AssertShown("snackbar", ResourceString(Resource.String.order_cannot_be_completed));
+            Assert.IsType<SalesOrderPickingZebraActivity>(Device.Top);
+
+            // One unit left: it is booked as soon as the item is scanned.
+            Do("scan code39 LAMP200");
+            var picked = Server.PickedOrders.Count;
+            Do("tap fab");
+
+            AssertShown("snackbar", ResourceString(Resource.String.order_picked));
+            Assert.IsType<OrderPickingZebraActivity>(Device.Top);
+            Assert.DoesNotContain("SO1002", Text("textViewOrdersInProgress"));
+            Assert.Equal(picked + 1, Server.PickedOrders.Count);
+            Assert.Equal("SO1002", Server.PickedOrders.Last().Order);
+            Assert.Equal("admin", Server.PickedOrders.Last().Salesperson);
+
             Do("scan code39 SO1001", "scan code39 NUT10");
             Assert.Equal("4", Text("textViewQty"));
 
