@@ -98,6 +98,20 @@ namespace WarehouseManagement.Tests
             return Enumerable.Range(0, adapter.Count).Select(i => adapter[i]).ToList();
         }
 
+        /// <summary>
+        /// Taps the round button of a picking screen and checks that the order is then no longer in
+        /// progress on the order list and that the server recorded it as picked by admin.
+        /// </summary>
+        protected void TapFabAndAssertPicked(string order)
+        {
+            var picked = Server.PickedOrders.Count;
+            Do("tap fab");
+            Assert.DoesNotContain(order, Text("textViewOrdersInProgress"));
+            Assert.Equal(picked + 1, Server.PickedOrders.Count);
+            Assert.Equal(order, Server.PickedOrders.Last().Order);
+            Assert.Equal("admin", Server.PickedOrders.Last().Salesperson);
+        }
+
         protected SalesOrderLineItem Line(string listId, string code) => Lines(listId).Single(l => l.Code == code);
 
         private static int FreePort()

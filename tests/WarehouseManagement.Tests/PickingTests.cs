@@ -44,15 +44,9 @@ namespace WarehouseManagement.Tests
             Do("type editText_Barcode CABLE3M", "tap button_SelectItem");
             Assert.Equal(1, Line("listView_SalesOrderItems", "CABLE3M").PickedQty);
 
-            var picked = Server.PickedOrders.Count;
-            Do("tap fab");
-
+            TapFabAndAssertPicked("SO1003");
             AssertShown("snackbar", ResourceString(Resource.String.order_picked_user_will_be_returned_to_order_list));
             Assert.IsType<OrderPickingActivity>(Device.Top);
-            Assert.DoesNotContain("SO1003", Text("textViewOrdersInProgress"));
-            Assert.Equal(picked + 1, Server.PickedOrders.Count);
-            Assert.Equal("SO1003", Server.PickedOrders.Last().Order);
-            Assert.Equal("admin", Server.PickedOrders.Last().Salesperson);
         }
 
         [Fact]

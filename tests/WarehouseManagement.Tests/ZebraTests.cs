@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Linq;
 using Xunit;
 
 namespace WarehouseManagement.Tests
@@ -32,15 +31,9 @@ namespace WarehouseManagement.Tests
 
             // One unit left: it is booked as soon as the item is scanned.
             Do("scan code39 LAMP200");
-            var picked = Server.PickedOrders.Count;
-            Do("tap fab");
-
+            TapFabAndAssertPicked("SO1002");
             AssertShown("snackbar", ResourceString(Resource.String.order_picked));
             Assert.IsType<OrderPickingZebraActivity>(Device.Top);
-            Assert.DoesNotContain("SO1002", Text("textViewOrdersInProgress"));
-            Assert.Equal(picked + 1, Server.PickedOrders.Count);
-            Assert.Equal("SO1002", Server.PickedOrders.Last().Order);
-            Assert.Equal("admin", Server.PickedOrders.Last().Salesperson);
 
             Do("scan code39 SO1001", "scan code39 NUT10");
             Assert.Equal("4", Text("textViewQty"));
