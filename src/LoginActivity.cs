@@ -60,6 +60,7 @@ namespace WarehouseManagement
 
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewLoginOrdersInProgress);
             textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
+            db.Close();
         }
 
         protected override int GetContentView()

@@ -99,7 +99,7 @@ namespace WarehouseManagement
             }
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewOrdersInProgress);
             textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
-
+            db.Close();
         }
 
         protected override int GetContentView()

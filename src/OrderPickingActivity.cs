@@ -96,6 +96,7 @@ namespace WarehouseManagement
 
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewOrdersInProgress);
             textViewOrdersInProgress.Text = Resources.GetString(Resource.String.orders_in_progress) + " " + String.Join(",", uniqueSalesOrderList);
+            db.Close();
         }
 
         protected override int GetContentView()
@@ -109,15 +110,23 @@ namespace WarehouseManagement
             bool isValidSalesOrder;
             var prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
             // An unset service URL comes back as an empty string, and new Uri rejects that with an
-            // exception.
+            // exception, which is shown like a call that fails.
             var serviceURL = prefs.GetString(Resources.GetString(Resource.String.service_url_preference), string.Empty);
             var userName = prefs.GetString(Resources.GetString(Resource.String.logged_in_user_preference), string.Empty);
 
             // The check runs synchronously, and the service is disposed before the result is acted
             // on.
-            using (var salesOrderService = new SalesOrderWebService(new System.Uri(serviceURL)))
+            try
             {
-                isValidSalesOrder = salesOrderService.ValidateSalesOrder(salesOrderNumber.Text, userName);
+                using (var salesOrderService = new SalesOrderWebService(new System.Uri(serviceURL)))
+                {
+                    isValidSalesOrder = salesOrderService.ValidateSalesOrder(salesOrderNumber.Text, userName);
+                }
+            }
+            catch (Exception)
+            {
+                ToastNotification.TostMessage(Resources.GetString(Resource.String.network_error));
+                return;
             }
             if (isValidSalesOrder)
             {

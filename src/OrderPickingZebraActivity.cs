@@ -107,7 +107,7 @@ namespace WarehouseManagement
 
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewOrdersInProgress);
             textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
-
+            db.Close();
         }
 
         protected override int GetZebraContentView()
@@ -155,13 +155,21 @@ namespace WarehouseManagement
 
         private void ValidateAndPickSalesOrder()
         {
-            // The service result replaces this initial value; an exception from the call is not
-            // caught here.
+            // The service result replaces this initial value; a server address or a call that
+            // fails is shown and leaves the field as it is.
             bool valid = true;
             ToastNotification.TostMessage(Resources.GetString(Resource.String.validatingSalesOrder));
-            using (var salesOrderWebService = new SalesOrderWebService(new System.Uri(serverNameValue)))
+            try
             {
-                valid = salesOrderWebService.ValidateSalesOrder(salesOrderNumber.Text, aPIKeyValue);
+                using (var salesOrderWebService = new SalesOrderWebService(new System.Uri(serverNameValue)))
+                {
+                    valid = salesOrderWebService.ValidateSalesOrder(salesOrderNumber.Text, aPIKeyValue);
+                }
+            }
+            catch (System.Exception)
+            {
+                ToastNotification.TostMessage(Resources.GetString(Resource.String.network_error));
+                return;
             }
 
             if (valid == true)
@@ -176,15 +184,14 @@ namespace WarehouseManagement
             else
             {
                 ToastNotification.TostMessage(string.Format(CultureInfo.CurrentCulture, Resources.GetString(Resource.String.invalidSalesOrder), salesOrderNumber.Text));
-                // Clearing the field lets the next scan start from empty, because scan data is
-                // appended.
+                // The field is cleared so the next entry starts from empty.
                 salesOrderNumber.Text = string.Empty;
             }
         }
 
         /// <summary>
-        /// Scan data is appended to the field and validated straight away, so every scan starts a
-        /// server check.
+        /// Scan data replaces what the field held and is validated straight away, so every scan
+        /// starts a server check.
         /// </summary>
         protected override void Displaydata(string data)
         {
@@ -193,14 +200,14 @@ namespace WarehouseManagement
             if (global::Android.OS.Looper.MainLooper.Thread == Thread.CurrentThread())
             {
                 // on the UI thread all is good
-                salesOrderNumber.Text += data;
+                salesOrderNumber.Text = data;
                 ValidateAndLoadOrder();
             }
             else
             {
                 // Two posts in a row run in order on the UI thread, so validation sees the text
-                // that has already been appended.
-                RunOnUiThread(() => { salesOrderNumber.Text += data; });
+                // that has already been set.
+                RunOnUiThread(() => { salesOrderNumber.Text = data; });
                 RunOnUiThread(() => { ValidateAndLoadOrder(); });
             }
         }

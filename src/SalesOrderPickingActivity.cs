@@ -10,6 +10,7 @@ using Android.Views;
 using Android.Widget;
 using WarehouseManagement.Classes;
 using WarehouseManagement.Classes.WebServices;
+using WarehouseManagement.TeldeMexSalesOrders;
 
 namespace WarehouseManagement
 {
@@ -19,7 +20,7 @@ namespace WarehouseManagement
         private ListView                            lvSalesOrderItems;
         private TextView                            tvStatus;
         private TextView                            statusView;
-        private SalesOrderLineItemListViewAdapter   linesAdapter;
+        private SalesOrderLineItemListViewAdapter   linesAdapter = new SalesOrderLineItemListViewAdapter(new SalesOrderLineItemData().Lines);
         private EditText                            textViewBarcode;
         private EditText                            textViewQty;
         private TextView                            tvSalesOrderNumber;
@@ -100,7 +101,17 @@ namespace WarehouseManagement
             // default set in OnCreate would fail here.
             using (var o = new SalesOrderWebService(new Uri(serverNameValue)))
             {
-                var orderDetails    = o.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                // A failed call is shown, and the lines stay as they were last loaded.
+                TClearSOHeaderDetails orderDetails;
+                try
+                {
+                    orderDetails    = o.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                }
+                catch (Exception)
+                {
+                    ToastNotification.TostMessage(Resources.GetString(Resource.String.network_error));
+                    return;
+                }
                 tvSalesOrderNumber.Text = orderDetails.Code;
                 tvSalesOrderDate.Text   = orderDetails.DateOrdered.ToShortDateString();
 
@@ -157,15 +168,22 @@ namespace WarehouseManagement
             return Resource.Layout.SalesOrderPicking;
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            db.Close();
+        }
+
         private void ItemSelected(object sender, EventArgs eventArgs)
         {
             // If they've entered a value in the box and left the focus on barcode this shouldn't even fire.
             var CurrentQty = textViewQty.Text;
 
-            // The lookup only runs while the quantity box is empty. FocusChange fires both when
-            // the barcode box gains focus and when it loses it, so a typed quantity stops a second
-            // lookup from overwriting it.
-            if(string.IsNullOrEmpty(CurrentQty))
+            // The lookup only runs while the quantity box is empty and the barcode box is not.
+            // FocusChange fires both when the barcode box gains focus and when it loses it, so an
+            // empty barcode box is not looked up and a typed quantity stops a second lookup from
+            // overwriting it.
+            if(string.IsNullOrEmpty(CurrentQty) && !string.IsNullOrEmpty(textViewBarcode.Text))
             {
                 var itemFound = false;
 
@@ -207,8 +225,7 @@ namespace WarehouseManagement
                         if (qty == 1 || switchFastMode.Checked)
                         {
                             // In fast mode every scan books the quantity_1 string, even when the
-                            // remaining quantity is larger. ItemPicked parses this text with
-                            // Convert.ToInt32.
+                            // remaining quantity is larger. ItemPicked parses this text as a number.
                             textViewQty.Text = Resources.GetString(Resource.String.quantity_1);
 
                             // Now update it in the database...just in case somebody decides to scan an item, not pick it and then choose another sales order.
@@ -270,18 +287,21 @@ namespace WarehouseManagement
                     )
                 )
                 {
-                    // Convert.ToInt32 throws FormatException on empty or non-integer text. The
-                    // quantity box must therefore hold a whole number whenever this button is
-                    // pressed.
-                    var qty                 = System.Convert.ToInt32(textViewQty.Text, CultureInfo.CurrentCulture);
+                    // Text that does not parse as a number leaves the line unchanged and shows the
+                    // invalid quantity message.
+                    if (!double.TryParse(textViewQty.Text, out var qty))
+                    {
+                        ToastNotification.TostMessage(Resources.GetString(Resource.String.invalid_qty));
+                        return;
+                    }
 
                     textViewBarcode.Text    = string.Empty;
                     textViewQty.Text        = string.Empty;
 
                     textViewBarcode.RequestFocus();
 
-                    currentItem.Picked      = currentItem.PickedQty >= currentItem.Qty;
                     currentItem.PickedQty  += qty;
+                    currentItem.Picked      = currentItem.PickedQty >= currentItem.Qty;
 
                     var s = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.Id == currentItem.Id);
                     var o = s.FirstOrDefault();
@@ -321,25 +341,41 @@ namespace WarehouseManagement
 
             if (allPicked)
             {
+                var view = (View) sender;
+                bool orderMarked;
+
+                // The server is told the order is picked before the local rows are removed, so a
+                // call that fails keeps the picking progress on the device.
+                try
+                {
+                    using (var c = new SalesOrderWebService(new Uri(serverNameValue)))
+                    {
+                        orderMarked = c.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
+                    }
+                }
+                catch (Exception)
+                {
+                    orderMarked = false;
+                }
+
+                if (!orderMarked)
+                {
+                    Snackbar.Make(view, Resources.GetString(Resource.String.network_error), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.network_error_dismiss), (View.IOnClickListener)null).Show();
+                    return;
+                }
+
                 foreach (var o in s)
                 {
                     db.Delete<WarehouseManagement.Classes.SalesOrderLineItem>(o.Id);
                     db.Update(o);
                 }
 
-                var view = (View) sender;
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_picked_user_will_be_returned_to_order_list), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.action_OK), (View.IOnClickListener)null).Show();
 
-                // The server is told the order is picked only after the local rows have been
-                // removed. The order list is then opened as a new activity.
-                using (var c = new SalesOrderWebService(new Uri(serverNameValue)))
+                // The order list is then opened as a new activity.
+                using (var newActivity = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
                 {
-                    c.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
-
-                    using (var newActivity = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
-                    {
-                        StartActivity(newActivity);
-                    }
+                    StartActivity(newActivity);
                 }
             }
             else

@@ -17,7 +17,7 @@ namespace WarehouseManagement
     public class SalesOrderPickingZebraActivity : BaseZebraActvity
     {
         private ListView lvSalesOrderItems;
-        private SalesOrderLineItemListViewAdapter linesAdapter;
+        private SalesOrderLineItemListViewAdapter linesAdapter = new SalesOrderLineItemListViewAdapter(new SalesOrderLineItemData().Lines);
         private EditText textViewBarcode;
         private EditText textViewQty;
         private TextView tvSalesOrderNumber;
@@ -87,7 +87,18 @@ namespace WarehouseManagement
         {
             using (SalesOrderWebService service = new SalesOrderWebService(new Uri(serverNameValue)))
             {
-                TClearSOHeaderDetails orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                // An exception here, off the UI thread, would end the app: a failed call is shown,
+                // and the lines stay as they were last loaded.
+                TClearSOHeaderDetails orderDetails;
+                try
+                {
+                    orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                }
+                catch (Exception)
+                {
+                    RunOnUiThread(() => ToastNotification.TostMessage(Resources.GetString(Resource.String.network_error)));
+                    return;
+                }
 
                 RunOnUiThread(() => tvSalesOrderNumber.Text = orderDetails.Code);
                 RunOnUiThread(() => tvSalesOrderDate.Text = orderDetails.DateOrdered.ToShortDateString());
@@ -136,12 +147,13 @@ namespace WarehouseManagement
                 // Sorting decides the order in which ItemSelected and ItemPicked scan the adapter,
                 // so the first matching line in sorted order is the one picked.
                 lineAndUomData.Lines.Sort(new SalesOrderLineItemHelper());
-                // The adapter is replaced on each reload, and the loops in ItemSelected and
-                // ItemPicked read whichever adapter is current at that moment.
-                linesAdapter = new SalesOrderLineItemListViewAdapter(lineAndUomData.Lines);
+                // The adapter is replaced on each reload, on the UI thread, so that it never changes
+                // while the loops in ItemSelected and ItemPicked run.
+                var adapter = new SalesOrderLineItemListViewAdapter(lineAndUomData.Lines);
 
                 RunOnUiThread(delegate
                 {
+                    linesAdapter = adapter;
                     textViewItemsToGo.Text = Resources.GetString(Resource.String.items_To_Go_Text) + " " +
                                              linesAdapter.Unselected;
                 });
@@ -270,10 +282,8 @@ namespace WarehouseManagement
                         qty = currentItem.Qty - currentItem.PickedQty;
                     }
 
-                    // This uses PickedQty from before the addition, so the in-memory flag can lag
-                    // one pick behind; the stored row is set after the addition below.
-                    currentItem.Picked = currentItem.PickedQty >= currentItem.Qty;
                     currentItem.PickedQty += qty;
+                    currentItem.Picked = currentItem.PickedQty >= currentItem.Qty;
 
                     var result = db.Table<SalesOrderLineItem>()
                         .Where(s => s.Id == currentItem.Id).FirstOrDefault();
@@ -316,15 +326,14 @@ namespace WarehouseManagement
             // UI thread.
             if (Looper.MainLooper.Thread != Java.Lang.Thread.CurrentThread())
             {
-                RunOnUiThread(() => textViewBarcode.Text += data);
+                RunOnUiThread(() => textViewBarcode.Text = data);
 
                 RunOnUiThread(() => buttonGetUpdateItem.PerformClick());
             }
             else
             {
-                // Data is appended, so the field collects several chunks until ItemSelected clears
-                // or replaces it.
-                textViewBarcode.Text += data;
+                // Each scan replaces what the field held, such as a code that was not found.
+                textViewBarcode.Text = data;
                 textViewQty.RequestFocus();
 
                 buttonGetUpdateItem.PerformClick();
@@ -350,27 +359,43 @@ namespace WarehouseManagement
 
             if (orderPicked)
             {
-                // Local rows are removed before the server is told the order is picked, so a
-                // failed server call still leaves no local progress.
+                View view = (View)sender;
+                bool orderMarked;
+
+                // The server is told the order is picked before the local rows are removed, so a
+                // failed server call keeps the local progress. This network call runs on the UI
+                // thread, inside the click handler.
+                try
+                {
+                    using (SalesOrderWebService service = new SalesOrderWebService(new Uri(serverNameValue)))
+                    {
+                        orderMarked = service.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
+                    }
+                }
+                catch (Exception)
+                {
+                    orderMarked = false;
+                }
+
+                if (!orderMarked)
+                {
+                    Snackbar.Make(view, Resources.GetString(Resource.String.network_error), Snackbar.LengthLong)
+                        .SetAction(Resources.GetString(Resource.String.network_error_dismiss), (Android.Views.View.IOnClickListener)null).Show();
+                    return;
+                }
+
                 foreach (var itemSelected in orderItems)
                 {
                     db.Delete<SalesOrderLineItem>(itemSelected.Id);
                     db.Update(itemSelected);
                 }
 
-                View view = (View)sender;
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_picked), Snackbar.LengthLong)
                     .SetAction(Resources.GetString(Resource.String.text_Ok), (Android.Views.View.IOnClickListener)null).Show();
 
-                // This network call runs on the UI thread, inside the click handler.
-                using (SalesOrderWebService service = new SalesOrderWebService(new Uri(serverNameValue)))
+                using (var startMenu = new Intent(this, typeof(OrderPickingZebraActivity)))
                 {
-                    service.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
-
-                    using (var startMenu = new Intent(this, typeof(OrderPickingZebraActivity)))
-                    {
-                        StartActivity(startMenu);
-                    }
+                    StartActivity(startMenu);
                 }
             }
             else

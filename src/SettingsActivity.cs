@@ -246,10 +246,19 @@ namespace WarehouseManagement
                 // Otherwise the network error message is shown instead.
                 if (Connectivity.NetworkAccess is NetworkAccess.Internet)
                 {
-                    // A Uri built from free text throws if the text is not an absolute URI.
-                    using (BaseWebService baseWebService = new BaseWebService(new Uri(trimmedUrl)))
+                    // A Uri built from free text throws if the text is not an absolute URI, and a
+                    // request to one that is not http throws too, as for an address typed without
+                    // its scheme: such an address cannot be reached either.
+                    try
                     {
-                        canConnect = baseWebService.Ping();
+                        using (BaseWebService baseWebService = new BaseWebService(new Uri(trimmedUrl)))
+                        {
+                            canConnect = baseWebService.Ping();
+                        }
+                    }
+                    catch (Exception e) when (e is UriFormatException || e is NotSupportedException)
+                    {
+                        canConnect = false;
                     }
 
                     if (canConnect)

@@ -26,10 +26,7 @@ namespace WarehouseManagement.Tests
 
         static AppTest()
         {
-            var port = FreePort();
-            ServerAddress = "http://127.0.0.1:" + port + "/webservices";
-            Server = new SoapServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), port, TextWriter.Null);
-            Server.Start();
+            Server = StartServer(out ServerAddress);
         }
 
         protected AppTest()
@@ -60,10 +57,10 @@ namespace WarehouseManagement.Tests
         }
 
         /// <summary>Home → Settings → server address → Save, then Login as the user.</summary>
-        protected void StartSignedIn(string manufacturer = "Google")
+        protected void StartSignedIn(string manufacturer = "Google", string address = null)
         {
             Start(manufacturer);
-            Do("tap ButtonSettings", "type editTextServerName " + ServerAddress, "tap buttonSave");
+            Do("tap ButtonSettings", "type editTextServerName " + (address ?? ServerAddress), "tap buttonSave");
             SignIn("admin", "admin");
         }
 
@@ -113,6 +110,16 @@ namespace WarehouseManagement.Tests
         }
 
         protected SalesOrderLineItem Line(string listId, string code) => Lines(listId).Single(l => l.Code == code);
+
+        /// <summary>A stand-in server on a free loopback port, for a test that stops it halfway.</summary>
+        protected static SoapServer StartServer(out string address)
+        {
+            var port = FreePort();
+            address = "http://127.0.0.1:" + port + "/webservices";
+            var server = new SoapServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"), port, TextWriter.Null);
+            server.Start();
+            return server;
+        }
 
         private static int FreePort()
         {

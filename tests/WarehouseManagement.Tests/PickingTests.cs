@@ -33,6 +33,10 @@ namespace WarehouseManagement.Tests
             Assert.Equal("GLOVESL", Text("editText_Barcode"));
             Assert.Equal("2", Text("editText_QuantityToPick"));
 
+            Do("type editText_QuantityToPick", "tap button_GetUpdateQty");
+            AssertShown("toast", ResourceString(Resource.String.invalid_qty));
+            Assert.Equal(0, Line("listView_SalesOrderItems", "GLOVESL").PickedQty);
+
             Do("type editText_QuantityToPick 2", "tap button_GetUpdateQty");
             Assert.True(Line("listView_SalesOrderItems", "GLOVESL").Picked);
 
@@ -47,6 +51,31 @@ namespace WarehouseManagement.Tests
             TapFabAndAssertPicked("SO1003");
             AssertShown("snackbar", ResourceString(Resource.String.order_picked_user_will_be_returned_to_order_list));
             Assert.IsType<OrderPickingActivity>(Device.Top);
+            // Focusing the empty barcode field, as each type and each pick does, looks nothing up.
+            Assert.DoesNotContain("toast: " + ResourceString(Resource.String.item_not_found), Device.Messages);
+        }
+
+        [Fact]
+        public void AnOrderTheServerCannotBeToldOfStaysInProgressAndEachFailedCallIsShown()
+        {
+            using (StartServer(out var address))
+            {
+                StartSignedIn(address: address);
+                Do("type salesOrderNumber SO1002", "tap getSalesOrder", "type editText_Barcode LAMP200", "tap button_SelectItem");
+            }
+
+            Do("tap fab");
+            AssertShown("snackbar", ResourceString(Resource.String.network_error));
+            Assert.IsType<SalesOrderPickingActivity>(Device.Top);
+
+            Do("type editText_Barcode LAMP200", "tap button_SelectItem");
+            AssertShown("toast", ResourceString(Resource.String.network_error));
+
+            Do("back", "type salesOrderNumber SO1003", "tap getSalesOrder");
+            Assert.Equal("toast: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
+
+            Do("drawer", "nav nav_home");
+            Assert.Equal(ResourceString(Resource.String.ordersInProgress) + " SO1002", Text("textViewOrdersInProgress"));
         }
 
         [Fact]

@@ -32,9 +32,13 @@ namespace WarehouseManagement.Tests
 
             AssertShown("snackbar", ResourceString(Resource.String.settings_test_message));
 
-            Do("type editTextServerName " + DeadAddress, "tap buttonTest");
+            // A dead port, and addresses typed without their scheme.
+            foreach (var address in new[] { DeadAddress, "127.0.0.1/webservices", "localhost/webservices" })
+            {
+                Do("type editTextServerName " + address, "tap buttonTest");
 
-            Assert.StartsWith("snackbar: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
+                Assert.StartsWith("snackbar: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
+            }
             Assert.Null(Setting(Resource.String.preference_url_key));
         }
 

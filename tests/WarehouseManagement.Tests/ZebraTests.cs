@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Linq;
 using Xunit;
 
 namespace WarehouseManagement.Tests
@@ -19,6 +20,10 @@ namespace WarehouseManagement.Tests
             Assert.IsType<SalesOrderPickingZebraActivity>(Device.Top);
             Assert.Equal("SO1002", Text("tv_salesOrderHeader_PickingTitle"));
             Assert.Single(Lines("lvSalesOrderItems"));
+
+            Do("back", "scan code39 SO1003");
+
+            Assert.Equal("SO1003", Text("tv_salesOrderHeader_PickingTitle"));
         }
 
         [Fact]
@@ -35,7 +40,7 @@ namespace WarehouseManagement.Tests
             AssertShown("snackbar", ResourceString(Resource.String.order_picked));
             Assert.IsType<OrderPickingZebraActivity>(Device.Top);
 
-            Do("scan code39 SO1001", "scan code39 NUT10");
+            Do("scan code39 SO1001", "scan code39 NOPE", "scan code39 NUT10");
             Assert.Equal("4", Text("textViewQty"));
 
             Do("type textViewQty 9", "tap buttonGetUpdateQty");
@@ -50,6 +55,30 @@ namespace WarehouseManagement.Tests
             Do("scan code39 WASHER10", "type textViewQty three", "tap buttonGetUpdateQty");
             AssertShown("toast", ResourceString(Resource.String.invalid_qty));
             Assert.Equal(1, Line("lvSalesOrderItems", "WASHER10").PickedQty);
+        }
+
+        [Fact]
+        public void AnOrderTheServerCannotBeToldOfStaysInProgressAndEachFailedCallIsShown()
+        {
+            using (StartServer(out var address))
+            {
+                StartSignedIn(Zebra, address);
+                Do("scan code39 SO1002");
+            }
+
+            // The reload after the pick runs off the UI thread.
+            Do("scan code39 LAMP200");
+            AssertShown("toast", ResourceString(Resource.String.network_error));
+
+            Do("tap fab");
+            AssertShown("snackbar", ResourceString(Resource.String.network_error));
+            Assert.IsType<SalesOrderPickingZebraActivity>(Device.Top);
+
+            Do("back", "scan code39 SO1003");
+            Assert.Equal("toast: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
+
+            Do("drawer", "nav nav_home");
+            Assert.Equal(ResourceString(Resource.String.ordersInProgress) + " SO1002", Text("textViewOrdersInProgress"));
         }
 
         [Fact]
