@@ -152,7 +152,7 @@ namespace WarehouseManagement
 
                         ISharedPreferences preferences = PreferenceManager.GetDefaultSharedPreferences(Android.App.Application.Context);
                         ISharedPreferencesEditor editor = preferences.Edit();
-                        editor.PutString(Resources.GetString(Resource.String.AppLoggedInKey), string.Empty);
+                        editor.PutString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
                         // Apply writes to disk asynchronously and does not report failure.
                         editor.Apply();
                     }

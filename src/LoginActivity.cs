@@ -59,7 +59,7 @@ namespace WarehouseManagement
             }
 
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewLoginOrdersInProgress);
-            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
+            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.orders_in_progress) + " " + string.Join(",", saleOrderListFiltered);
             db.Close();
         }
 
@@ -78,7 +78,7 @@ namespace WarehouseManagement
                 // Falls back to an empty server name when none has been set in settings, and new
                 // Uri then throws into the catch below.
                 ISharedPreferences mSharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-                string serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.serverKey), string.Empty);
+                string serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
 
                 EditText user = FindViewById<EditText>(Resource.Id.textboxUsername);
                 EditText password = FindViewById<EditText>(Resource.Id.textboxPassword);
@@ -111,12 +111,12 @@ namespace WarehouseManagement
                     ISharedPreferencesEditor editor = mSharedPreferences.Edit();
                     // Other screens read the displayed user name from preferences, not from
                     // ApplicationVariables.
-                    editor.PutString(Resources.GetString(Resource.String.loggedInKey), user.Text);
+                    editor.PutString(Resources.GetString(Resource.String.preference_username_key), user.Text);
                     editor.Apply();
 
                     // Zebra scanners get the scanning variant of the picking screen; the
                     // manufacturer match ignores case.
-                    if (DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.zebra), StringComparison.OrdinalIgnoreCase))
+                    if (DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.manufacturer_zebra), StringComparison.OrdinalIgnoreCase))
                     {
                         using (var nextIntent = new Intent(this, typeof(OrderPickingZebraActivity)))
                         {

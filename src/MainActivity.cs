@@ -64,7 +64,7 @@ namespace WarehouseManagement
             {
                 ISharedPreferences mSharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
                 // The name shown comes from preferences and is empty if login never saved one.
-                string loggedInUser = mSharedPreferences.GetString(Resources.GetString(Resource.String.loggedInKey), string.Empty);
+                string loggedInUser = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
 
                 isLoggedInText.Text = "Logged In: " + loggedInUser;
 
@@ -98,7 +98,7 @@ namespace WarehouseManagement
                 }
             }
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewOrdersInProgress);
-            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
+            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.orders_in_progress) + " " + string.Join(",", saleOrderListFiltered);
             db.Close();
         }
 
@@ -145,7 +145,7 @@ namespace WarehouseManagement
             {
                 // Same device routing as after login: Zebra devices open the scanning picking
                 // screen.
-                if (DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.zebra), StringComparison.OrdinalIgnoreCase))
+                if (DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.manufacturer_zebra), StringComparison.OrdinalIgnoreCase))
                 {
                     using (var nextIntent = new Intent(this, typeof(OrderPickingZebraActivity)))
                     {

@@ -56,7 +56,7 @@ namespace WarehouseManagement
             {
                 var prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
                 // Shows the saved user name, or nothing after the label if none is stored.
-                loginStatus.Text = "Logged In: " + prefs.GetString(Resources.GetString(Resource.String.logged_in_user), string.Empty);
+                loginStatus.Text = "Logged In: " + prefs.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
             }
             else
             {
@@ -111,8 +111,8 @@ namespace WarehouseManagement
             var prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
             // An unset service URL comes back as an empty string, and new Uri rejects that with an
             // exception, which is shown like a call that fails.
-            var serviceURL = prefs.GetString(Resources.GetString(Resource.String.service_url_preference), string.Empty);
-            var userName = prefs.GetString(Resources.GetString(Resource.String.logged_in_user_preference), string.Empty);
+            var serviceURL = prefs.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
+            var userName = prefs.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
 
             // The check runs synchronously, and the service is disposed before the result is acted
             // on.
@@ -151,7 +151,7 @@ namespace WarehouseManagement
             bool isValidSalesOrder = false;
             ToastNotification.TostMessage(Resources.GetString(Resource.String.loading_sales_orders));
             var prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            var serviceURL = prefs.GetString(Resources.GetString(Resource.String.service_url_preference), string.Empty);
+            var serviceURL = prefs.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
             
             using (new SalesOrderWebService(new System.Uri(serviceURL)))
             {

@@ -47,9 +47,9 @@ namespace WarehouseManagement
 
             ISharedPreferences mSharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
 
-            serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.serverKey), string.Empty);
-            aPIKeyValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.APIKey), string.Empty);
-            string loggedInUser = mSharedPreferences.GetString(Resources.GetString(Resource.String.loggedInKey), string.Empty);
+            serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
+            aPIKeyValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
+            string loggedInUser = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
 
             salesOrderNumber = FindViewById<EditText>(Resource.Id.editTextOrderPickingSalesOrderNumber);
 
@@ -106,7 +106,7 @@ namespace WarehouseManagement
             }
 
             textViewOrdersInProgress = FindViewById<TextView>(Resource.Id.textViewOrdersInProgress);
-            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.ordersInProgress) + " " + string.Join(",", saleOrderListFiltered);
+            textViewOrdersInProgress.Text = Resources.GetString(Resource.String.orders_in_progress) + " " + string.Join(",", saleOrderListFiltered);
             db.Close();
         }
 
@@ -123,7 +123,7 @@ namespace WarehouseManagement
             bool valid = false;
             ToastNotification.TostMessage(Resources.GetString(Resource.String.validatingSalesOrder));
             ISharedPreferences mSharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            string serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.serverKey), string.Empty);
+            string serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
 
             using (new SalesOrderWebService(new System.Uri(serverNameValue)))
             {
@@ -140,7 +140,7 @@ namespace WarehouseManagement
             }
             else
             {
-                ToastNotification.TostMessage(string.Format(CultureInfo.CurrentCulture, Resources.GetString(Resource.String.invalidSalesOrder), salesOrderNumber.Text));
+                ToastNotification.TostMessage(string.Format(CultureInfo.CurrentCulture, Resources.GetString(Resource.String.invalid_sales_order), salesOrderNumber.Text));
                 salesOrderNumber.Text = string.Empty;
             }
         }
@@ -183,7 +183,7 @@ namespace WarehouseManagement
             }
             else
             {
-                ToastNotification.TostMessage(string.Format(CultureInfo.CurrentCulture, Resources.GetString(Resource.String.invalidSalesOrder), salesOrderNumber.Text));
+                ToastNotification.TostMessage(string.Format(CultureInfo.CurrentCulture, Resources.GetString(Resource.String.invalid_sales_order), salesOrderNumber.Text));
                 // The field is cleared so the next entry starts from empty.
                 salesOrderNumber.Text = string.Empty;
             }

@@ -158,7 +158,7 @@ namespace WarehouseManagement
                 linesAdapter        = new SalesOrderLineItemListViewAdapter(linesList.Lines);
                 // Unselected is the adapter's count of lines still shown as not picked, and the
                 // screen shows it as the remaining-lines figure.
-                textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+                textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
                 lvSalesOrderItems.Adapter   = linesAdapter;
             }
         }
@@ -261,7 +261,7 @@ namespace WarehouseManagement
                     LoadSalesOrderDetails();
                     linesAdapter.NotifyDataSetChanged();
 
-                    textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+                    textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
                 }
                 else
                 {
@@ -319,7 +319,7 @@ namespace WarehouseManagement
 
             LoadSalesOrderDetails();
             linesAdapter.NotifyDataSetChanged();
-            textViewItemsToGo.Text = Resources.GetString(Resource.String.remaining_order_lines) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
+            textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " + linesAdapter.Unselected.ToString(CultureInfo.CurrentCulture);
         }
 
         private void FabOnClick(object sender, EventArgs eventArgs)
@@ -370,7 +370,7 @@ namespace WarehouseManagement
                     db.Update(o);
                 }
 
-                Snackbar.Make(view, Resources.GetString(Resource.String.order_picked_user_will_be_returned_to_order_list), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.action_OK), (View.IOnClickListener)null).Show();
+                Snackbar.Make(view, Resources.GetString(Resource.String.order_picked_user_will_be_returned_to_order_list), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.ok), (View.IOnClickListener)null).Show();
 
                 // The order list is then opened as a new activity.
                 using (var newActivity = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
@@ -381,7 +381,7 @@ namespace WarehouseManagement
             else
             {
                 var view = (View) sender;
-                Snackbar.Make(view, Resources.GetString(Resource.String.order_still_has_unpicked_lines), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.action_OK), (View.IOnClickListener) null).Show();
+                Snackbar.Make(view, Resources.GetString(Resource.String.order_still_has_unpicked_lines), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.ok), (View.IOnClickListener) null).Show();
             }
         }
     }

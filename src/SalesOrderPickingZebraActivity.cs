@@ -38,11 +38,11 @@ namespace WarehouseManagement
             fab.Click += FabOnClick;
 
             ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
-            serverNameValue = prefs.GetString(Resources.GetString(Resource.String.pref_Server_key),
+            serverNameValue = prefs.GetString(Resources.GetString(Resource.String.preference_server_key),
                 string.Empty);
-            aPIKeyValue = prefs.GetString(Resources.GetString(Resource.String.pref_API_key),
+            aPIKeyValue = prefs.GetString(Resources.GetString(Resource.String.preference_api_key),
                 string.Empty);
-            var prefUsername = prefs.GetString(Resources.GetString(Resource.String.pref_Username_key),
+            var prefUsername = prefs.GetString(Resources.GetString(Resource.String.preference_username_key),
                 string.Empty);
 
             tvSalesOrderNumber = FindViewById<TextView>(Resource.Id.tv_salesOrderHeader_PickingTitle);
@@ -154,7 +154,7 @@ namespace WarehouseManagement
                 RunOnUiThread(delegate
                 {
                     linesAdapter = adapter;
-                    textViewItemsToGo.Text = Resources.GetString(Resource.String.items_To_Go_Text) + " " +
+                    textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " +
                                              linesAdapter.Unselected;
                 });
 
@@ -209,7 +209,7 @@ namespace WarehouseManagement
                 // runs at once through CallOnClick, so each scan picks one unit.
                 if (qtyRemaining == 1 || switchFastMode.Checked)
                 {
-                    textViewQty.Text = Resources.GetString(Resource.String.text_one);
+                    textViewQty.Text = Resources.GetString(Resource.String.quantity_1);
 
                     var result = db.Table<SalesOrderLineItem>()
                                 .Where(s => s.Id == currentItem.Id).FirstOrDefault();
@@ -237,7 +237,7 @@ namespace WarehouseManagement
 
                 linesAdapter.NotifyDataSetChanged();
 
-                textViewItemsToGo.Text = Resources.GetString(Resource.String.items_To_Go_Text) + " " + linesAdapter.Unselected;
+                textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " + linesAdapter.Unselected;
             }
             else
             {
@@ -312,7 +312,7 @@ namespace WarehouseManagement
 
                 linesAdapter.NotifyDataSetChanged();
 
-                textViewItemsToGo.Text = Resources.GetString(Resource.String.items_To_Go_Text) + " " +
+                textViewItemsToGo.Text = Resources.GetString(Resource.String.items_to_pick) + " " +
                                          linesAdapter.Unselected;
                 ToastNotification.TostMessage(Resources.GetString(Resource.String.item_picked));
             }
@@ -391,7 +391,7 @@ namespace WarehouseManagement
                 }
 
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_picked), Snackbar.LengthLong)
-                    .SetAction(Resources.GetString(Resource.String.text_Ok), (Android.Views.View.IOnClickListener)null).Show();
+                    .SetAction(Resources.GetString(Resource.String.ok), (Android.Views.View.IOnClickListener)null).Show();
 
                 using (var startMenu = new Intent(this, typeof(OrderPickingZebraActivity)))
                 {
@@ -403,7 +403,7 @@ namespace WarehouseManagement
                 View view = (View)sender;
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_cannot_be_completed),
                         Snackbar.LengthLong)
-                    .SetAction(Resources.GetString(Resource.String.text_Ok), (Android.Views.View.IOnClickListener)null)
+                    .SetAction(Resources.GetString(Resource.String.ok), (Android.Views.View.IOnClickListener)null)
                     .Show();
             }
         }

@@ -50,8 +50,8 @@ namespace WarehouseManagement
             // Every setting lives in the app's default shared preferences. The keys are string
             // resources, so renaming a resource value orphans previously saved settings.
             ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(Android.App.Application.Context);
-            string serverUrl = prefs.GetString(Resources.GetString(Resource.String.preference_url_key), string.Empty);
-            string apiKey = prefs.GetString(Resources.GetString(Resource.String.preference_apikey_key), string.Empty);
+            string serverUrl = prefs.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
+            string apiKey = prefs.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
 
             bool showScannerDebug = prefs.GetBoolean(Resources.GetString(Resource.String.preference_displayScannerDebug_key), false);
             bool code11Enabled = prefs.GetBoolean(Resources.GetString(Resource.String.preference_code11Enabled_key), false);
@@ -121,7 +121,7 @@ namespace WarehouseManagement
             checkBoxQREnabled.Checked = qrEnabled;
 
             // Hide some settings if the device is not a Zebra
-            if (!(DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.scanner_barcode_zebra), System.StringComparison.OrdinalIgnoreCase)))
+            if (!(DeviceInfo.Manufacturer.Equals(Resources.GetString(Resource.String.manufacturer_zebra), System.StringComparison.OrdinalIgnoreCase)))
             {
                 // Hiding these boxes does not stop them being saved. SaveOnClick writes every
                 // checkbox regardless of visibility, so on other devices the values loaded in
@@ -187,8 +187,8 @@ namespace WarehouseManagement
                 }
 
                 string apikey = aPIKey.Text;
-                editor.PutString(Resources.GetString(Resource.String.preference_url_key), trimmedUrl);
-                editor.PutString(Resources.GetString(Resource.String.preference_apikey_key), apikey);
+                editor.PutString(Resources.GetString(Resource.String.preference_server_key), trimmedUrl);
+                editor.PutString(Resources.GetString(Resource.String.preference_api_key), apikey);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_displayScannerDebug_key), displayScannerDebug.Checked);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_code11Enabled_key), checkBoxCode11Enabled.Checked);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_code128Enabled_key), checkBoxCode128Enabled.Checked);

@@ -199,88 +199,74 @@ namespace WarehouseManagement
 		}
 		public partial class String
 		{
-			// aapt resource value: 0x7F03004A
-			public const int APIKey = 2130903114;
-			// aapt resource value: 0x7F03004E
-			public const int AppLoggedInKey = 2130903118;
-			// aapt resource value: 0x7F03000E
-			public const int action_OK = 2130903054;
 			// aapt resource value: 0x7F030009
 			public const int action_settings = 2130903049;
-			// aapt resource value: 0x7F030027
-			public const int appVersion = 2130903079;
+			// aapt resource value: 0x7F030025
+			public const int appVersion = 2130903077;
 			// aapt resource value: 0x7F030000
 			public const int app_name = 2130903040;
-			// aapt resource value: 0x7F030012
-			public const int button_cancel = 2130903058;
-			// aapt resource value: 0x7F030016
-			public const int button_get_order = 2130903062;
-			// aapt resource value: 0x7F030017
-			public const int button_next_order = 2130903063;
-			// aapt resource value: 0x7F030013
-			public const int button_order_picking = 2130903059;
-			// aapt resource value: 0x7F030019
-			public const int button_pick = 2130903065;
-			// aapt resource value: 0x7F030015
-			public const int button_save = 2130903061;
-			// aapt resource value: 0x7F030018
-			public const int button_select_item = 2130903064;
+			// aapt resource value: 0x7F030010
+			public const int button_cancel = 2130903056;
 			// aapt resource value: 0x7F030014
-			public const int button_settings = 2130903060;
-			// aapt resource value: 0x7F03001C
-			public const int checkbox_code11 = 2130903068;
-			// aapt resource value: 0x7F03001D
-			public const int checkbox_code128 = 2130903069;
-			// aapt resource value: 0x7F03001E
-			public const int checkbox_code39 = 2130903070;
-			// aapt resource value: 0x7F03001F
-			public const int checkbox_code39_report_check_digit = 2130903071;
-			// aapt resource value: 0x7F030020
-			public const int checkbox_code39_verify_check_digit = 2130903072;
-			// aapt resource value: 0x7F030021
-			public const int checkbox_code93 = 2130903073;
+			public const int button_get_order = 2130903060;
+			// aapt resource value: 0x7F030015
+			public const int button_next_order = 2130903061;
+			// aapt resource value: 0x7F030011
+			public const int button_order_picking = 2130903057;
+			// aapt resource value: 0x7F030017
+			public const int button_pick = 2130903063;
+			// aapt resource value: 0x7F030013
+			public const int button_save = 2130903059;
+			// aapt resource value: 0x7F030016
+			public const int button_select_item = 2130903062;
+			// aapt resource value: 0x7F030012
+			public const int button_settings = 2130903058;
+			// aapt resource value: 0x7F03001A
+			public const int checkbox_code11 = 2130903066;
 			// aapt resource value: 0x7F03001B
-			public const int checkbox_display_scanner_debug = 2130903067;
-			// aapt resource value: 0x7F030023
-			public const int checkbox_ean13 = 2130903075;
+			public const int checkbox_code128 = 2130903067;
+			// aapt resource value: 0x7F03001C
+			public const int checkbox_code39 = 2130903068;
+			// aapt resource value: 0x7F03001D
+			public const int checkbox_code39_report_check_digit = 2130903069;
+			// aapt resource value: 0x7F03001E
+			public const int checkbox_code39_verify_check_digit = 2130903070;
+			// aapt resource value: 0x7F03001F
+			public const int checkbox_code93 = 2130903071;
+			// aapt resource value: 0x7F030019
+			public const int checkbox_display_scanner_debug = 2130903065;
+			// aapt resource value: 0x7F030021
+			public const int checkbox_ean13 = 2130903073;
+			// aapt resource value: 0x7F030020
+			public const int checkbox_ean8 = 2130903072;
 			// aapt resource value: 0x7F030022
-			public const int checkbox_ean8 = 2130903074;
+			public const int checkbox_ean_zero_extend = 2130903074;
+			// aapt resource value: 0x7F030023
+			public const int checkbox_qr = 2130903075;
 			// aapt resource value: 0x7F030024
-			public const int checkbox_ean_zero_extend = 2130903076;
-			// aapt resource value: 0x7F030025
-			public const int checkbox_qr = 2130903077;
-			// aapt resource value: 0x7F030026
-			public const int deviceType = 2130903078;
-			// aapt resource value: 0x7F03002B
-			public const int invalidLogin = 2130903083;
-			// aapt resource value: 0x7F030034
-			public const int invalidSalesOrder = 2130903092;
-			// aapt resource value: 0x7F03003C
-			public const int invalid_qty = 2130903100;
-			// aapt resource value: 0x7F030033
-			public const int invalid_sales_order = 2130903091;
-			// aapt resource value: 0x7F03003A
-			public const int item_not_found = 2130903098;
-			// aapt resource value: 0x7F03003B
-			public const int item_picked = 2130903099;
+			public const int deviceType = 2130903076;
+			// aapt resource value: 0x7F030028
+			public const int invalidLogin = 2130903080;
 			// aapt resource value: 0x7F030036
-			public const int items_To_Go_Text = 2130903094;
+			public const int invalid_qty = 2130903094;
+			// aapt resource value: 0x7F030030
+			public const int invalid_sales_order = 2130903088;
+			// aapt resource value: 0x7F030034
+			public const int item_not_found = 2130903092;
+			// aapt resource value: 0x7F030035
+			public const int item_picked = 2130903093;
 			// aapt resource value: 0x7F030031
-			public const int loading_sales_orders = 2130903089;
-			// aapt resource value: 0x7F03004D
-			public const int loggedInKey = 2130903117;
-			// aapt resource value: 0x7F030050
-			public const int logged_in_user = 2130903120;
-			// aapt resource value: 0x7F030051
-			public const int logged_in_user_preference = 2130903121;
+			public const int items_to_pick = 2130903089;
+			// aapt resource value: 0x7F03002E
+			public const int loading_sales_orders = 2130903086;
 			// aapt resource value: 0x7F03000A
 			public const int login = 2130903050;
 			// aapt resource value: 0x7F030001
 			public const int login_title = 2130903041;
 			// aapt resource value: 0x7F03000B
 			public const int logout = 2130903051;
-			// aapt resource value: 0x7F030041
-			public const int manufacturer_zebra = 2130903105;
+			// aapt resource value: 0x7F03003B
+			public const int manufacturer_zebra = 2130903099;
 			// aapt resource value: 0x7F030007
 			public const int nav_home = 2130903047;
 			// aapt resource value: 0x7F030008
@@ -289,104 +275,78 @@ namespace WarehouseManagement
 			public const int navigation_drawer_close = 2130903046;
 			// aapt resource value: 0x7F030005
 			public const int navigation_drawer_open = 2130903045;
-			// aapt resource value: 0x7F030030
-			public const int network_error = 2130903088;
-			// aapt resource value: 0x7F030011
-			public const int network_error_dismiss = 2130903057;
-			// aapt resource value: 0x7F03002C
-			public const int noInternetConnection = 2130903084;
+			// aapt resource value: 0x7F03002D
+			public const int network_error = 2130903085;
+			// aapt resource value: 0x7F03000F
+			public const int network_error_dismiss = 2130903055;
+			// aapt resource value: 0x7F030029
+			public const int noInternetConnection = 2130903081;
 			// aapt resource value: 0x7F03000D
 			public const int ok = 2130903053;
-			// aapt resource value: 0x7F030040
-			public const int order_cannot_be_completed = 2130903104;
-			// aapt resource value: 0x7F03003D
-			public const int order_picked = 2130903101;
-			// aapt resource value: 0x7F03003E
-			public const int order_picked_user_will_be_returned_to_order_list = 2130903102;
-			// aapt resource value: 0x7F03003F
-			public const int order_still_has_unpicked_lines = 2130903103;
-			// aapt resource value: 0x7F030028
-			public const int ordersInProgress = 2130903080;
-			// aapt resource value: 0x7F030029
-			public const int orders_in_progress = 2130903081;
+			// aapt resource value: 0x7F03003A
+			public const int order_cannot_be_completed = 2130903098;
+			// aapt resource value: 0x7F030037
+			public const int order_picked = 2130903095;
+			// aapt resource value: 0x7F030038
+			public const int order_picked_user_will_be_returned_to_order_list = 2130903096;
+			// aapt resource value: 0x7F030039
+			public const int order_still_has_unpicked_lines = 2130903097;
+			// aapt resource value: 0x7F030026
+			public const int orders_in_progress = 2130903078;
 			// aapt resource value: 0x7F030004
 			public const int pick_order_title = 2130903044;
-			// aapt resource value: 0x7F03004C
-			public const int pref_API_key = 2130903116;
-			// aapt resource value: 0x7F030048
-			public const int pref_Server_key = 2130903112;
-			// aapt resource value: 0x7F030052
-			public const int pref_Username_key = 2130903122;
-			// aapt resource value: 0x7F03004B
-			public const int preference_api_key = 2130903115;
-			// aapt resource value: 0x7F030049
-			public const int preference_apikey_key = 2130903113;
-			// aapt resource value: 0x7F030054
-			public const int preference_code11Enabled_key = 2130903124;
-			// aapt resource value: 0x7F030055
-			public const int preference_code128Enabled_key = 2130903125;
-			// aapt resource value: 0x7F030056
-			public const int preference_code39Enabled_key = 2130903126;
-			// aapt resource value: 0x7F030059
-			public const int preference_code93Enabled_key = 2130903129;
-			// aapt resource value: 0x7F030053
-			public const int preference_displayScannerDebug_key = 2130903123;
-			// aapt resource value: 0x7F03005B
-			public const int preference_ean13Enabled_key = 2130903131;
-			// aapt resource value: 0x7F03005A
-			public const int preference_ean8Enabled_key = 2130903130;
-			// aapt resource value: 0x7F03005C
-			public const int preference_eanZeroExtend_key = 2130903132;
-			// aapt resource value: 0x7F03005D
-			public const int preference_qrEnabled_key = 2130903133;
-			// aapt resource value: 0x7F030057
-			public const int preference_reportCheckDigit_key = 2130903127;
+			// aapt resource value: 0x7F03003D
+			public const int preference_api_key = 2130903101;
+			// aapt resource value: 0x7F030040
+			public const int preference_code11Enabled_key = 2130903104;
+			// aapt resource value: 0x7F030041
+			public const int preference_code128Enabled_key = 2130903105;
+			// aapt resource value: 0x7F030042
+			public const int preference_code39Enabled_key = 2130903106;
+			// aapt resource value: 0x7F030045
+			public const int preference_code93Enabled_key = 2130903109;
+			// aapt resource value: 0x7F03003F
+			public const int preference_displayScannerDebug_key = 2130903103;
 			// aapt resource value: 0x7F030047
-			public const int preference_server_key = 2130903111;
-			// aapt resource value: 0x7F030044
-			public const int preference_url_key = 2130903108;
-			// aapt resource value: 0x7F03004F
-			public const int preference_username_key = 2130903119;
-			// aapt resource value: 0x7F030058
-			public const int preference_verifyCheckDigit_key = 2130903128;
-			// aapt resource value: 0x7F030037
-			public const int quantity_1 = 2130903095;
-			// aapt resource value: 0x7F030035
-			public const int remaining_order_lines = 2130903093;
+			public const int preference_ean13Enabled_key = 2130903111;
+			// aapt resource value: 0x7F030046
+			public const int preference_ean8Enabled_key = 2130903110;
+			// aapt resource value: 0x7F030048
+			public const int preference_eanZeroExtend_key = 2130903112;
+			// aapt resource value: 0x7F030049
+			public const int preference_qrEnabled_key = 2130903113;
 			// aapt resource value: 0x7F030043
-			public const int scanner_barcode_zebra = 2130903107;
-			// aapt resource value: 0x7F030039
-			public const int search_order_items = 2130903097;
+			public const int preference_reportCheckDigit_key = 2130903107;
+			// aapt resource value: 0x7F03003C
+			public const int preference_server_key = 2130903100;
+			// aapt resource value: 0x7F03003E
+			public const int preference_username_key = 2130903102;
+			// aapt resource value: 0x7F030044
+			public const int preference_verifyCheckDigit_key = 2130903108;
+			// aapt resource value: 0x7F030032
+			public const int quantity_1 = 2130903090;
+			// aapt resource value: 0x7F030033
+			public const int search_order_items = 2130903091;
 			// aapt resource value: 0x7F030003
 			public const int select_order_title = 2130903043;
-			// aapt resource value: 0x7F030045
-			public const int serverKey = 2130903109;
-			// aapt resource value: 0x7F030046
-			public const int service_url_preference = 2130903110;
-			// aapt resource value: 0x7F03002D
-			public const int settings_save_message = 2130903085;
-			// aapt resource value: 0x7F03002E
-			public const int settings_save_message_fail = 2130903086;
-			// aapt resource value: 0x7F03002F
-			public const int settings_test_message = 2130903087;
+			// aapt resource value: 0x7F03002A
+			public const int settings_save_message = 2130903082;
+			// aapt resource value: 0x7F03002B
+			public const int settings_save_message_fail = 2130903083;
+			// aapt resource value: 0x7F03002C
+			public const int settings_test_message = 2130903084;
 			// aapt resource value: 0x7F030002
 			public const int settings_title = 2130903042;
-			// aapt resource value: 0x7F030010
-			public const int snackbar_dismiss = 2130903056;
-			// aapt resource value: 0x7F03001A
-			public const int switch_fast_mode = 2130903066;
+			// aapt resource value: 0x7F03000E
+			public const int snackbar_dismiss = 2130903054;
+			// aapt resource value: 0x7F030018
+			public const int switch_fast_mode = 2130903064;
 			// aapt resource value: 0x7F03000C
 			public const int test = 2130903052;
-			// aapt resource value: 0x7F03000F
-			public const int text_Ok = 2130903055;
-			// aapt resource value: 0x7F030038
-			public const int text_one = 2130903096;
-			// aapt resource value: 0x7F03002A
-			public const int validatingLogin = 2130903082;
-			// aapt resource value: 0x7F030032
-			public const int validatingSalesOrder = 2130903090;
-			// aapt resource value: 0x7F030042
-			public const int zebra = 2130903106;
+			// aapt resource value: 0x7F030027
+			public const int validatingLogin = 2130903079;
+			// aapt resource value: 0x7F03002F
+			public const int validatingSalesOrder = 2130903087;
 			private String()
 			{
 			}

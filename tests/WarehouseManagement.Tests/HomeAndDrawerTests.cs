@@ -26,7 +26,7 @@ namespace WarehouseManagement.Tests
             Assert.IsType<MainActivity>(Device.Top);
             Assert.Equal("Device: Google", Text("textViewMainLocation"));
             Assert.Equal("Logged In: admin", Text("textViewIsLoggedIn"));
-            Assert.Equal(ResourceString(Resource.String.ordersInProgress) + " SO1002", Text("textViewOrdersInProgress"));
+            Assert.Equal(ResourceString(Resource.String.orders_in_progress) + " SO1002", Text("textViewOrdersInProgress"));
             Assert.Equal(ResourceString(Resource.String.logout), Text("ButtonLogin"));
         }
 
@@ -42,7 +42,7 @@ namespace WarehouseManagement.Tests
             Do("nav logout");
 
             Assert.False(ApplicationVariables.IsLoggedIn);
-            Assert.Equal(string.Empty, Setting(Resource.String.AppLoggedInKey));
+            Assert.Equal(string.Empty, Setting(Resource.String.preference_username_key));
             Assert.IsType<MainActivity>(Device.Top);
             Assert.Equal(ResourceString(Resource.String.login), Text("ButtonLogin"));
         }

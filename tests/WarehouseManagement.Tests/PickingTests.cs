@@ -75,7 +75,7 @@ namespace WarehouseManagement.Tests
             Assert.Equal("toast: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
 
             Do("drawer", "nav nav_home");
-            Assert.Equal(ResourceString(Resource.String.ordersInProgress) + " SO1002", Text("textViewOrdersInProgress"));
+            Assert.Equal(ResourceString(Resource.String.orders_in_progress) + " SO1002", Text("textViewOrdersInProgress"));
         }
 
         [Fact]

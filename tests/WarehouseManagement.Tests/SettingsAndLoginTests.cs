@@ -14,11 +14,11 @@ namespace WarehouseManagement.Tests
 
             AssertShown("snackbar", ResourceString(Resource.String.settings_save_message_fail));
             Assert.IsType<SettingsActivity>(Device.Top);
-            Assert.Null(Setting(Resource.String.preference_url_key));
+            Assert.Null(Setting(Resource.String.preference_server_key));
 
             Do("type editTextServerName " + ServerAddress, "type editTextAPIKey KEY1", "tap buttonSave", "tap ButtonSettings");
 
-            Assert.Equal(ServerAddress + "/", Setting(Resource.String.preference_url_key));
+            Assert.Equal(ServerAddress + "/", Setting(Resource.String.preference_server_key));
             Assert.Equal(ServerAddress + "/", Text("editTextServerName"));
             Assert.Equal("KEY1", Text("editTextAPIKey"));
             Assert.Equal(ViewStates.Gone, Device.Find("checkboxCode39").Visibility);
@@ -39,7 +39,7 @@ namespace WarehouseManagement.Tests
 
                 Assert.StartsWith("snackbar: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
             }
-            Assert.Null(Setting(Resource.String.preference_url_key));
+            Assert.Null(Setting(Resource.String.preference_server_key));
         }
 
         [Fact]
@@ -49,7 +49,7 @@ namespace WarehouseManagement.Tests
 
             Assert.IsType<OrderPickingActivity>(Device.Top);
             Assert.True(ApplicationVariables.IsLoggedIn);
-            Assert.Equal("admin", Setting(Resource.String.loggedInKey));
+            Assert.Equal("admin", Setting(Resource.String.preference_username_key));
             Assert.Equal("Logged In: admin", Text("textViewLoggedIn"));
         }
 

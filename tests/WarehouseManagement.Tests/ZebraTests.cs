@@ -12,7 +12,7 @@ namespace WarehouseManagement.Tests
             StartSignedIn(Zebra);
             Assert.IsType<OrderPickingZebraActivity>(Device.Top);
             Do("type editTextOrderPickingSalesOrderNumber NOPE", "tap ButtonSalesOrderNumber");
-            AssertShown("toast", string.Format(CultureInfo.CurrentCulture, ResourceString(Resource.String.invalidSalesOrder), "NOPE"));
+            AssertShown("toast", string.Format(CultureInfo.CurrentCulture, ResourceString(Resource.String.invalid_sales_order), "NOPE"));
             Assert.Equal(string.Empty, Text("editTextOrderPickingSalesOrderNumber"));
 
             Do("scan code39 SO1002");
@@ -78,7 +78,7 @@ namespace WarehouseManagement.Tests
             Assert.Equal("toast: " + ResourceString(Resource.String.network_error), Device.Messages.Last());
 
             Do("drawer", "nav nav_home");
-            Assert.Equal(ResourceString(Resource.String.ordersInProgress) + " SO1002", Text("textViewOrdersInProgress"));
+            Assert.Equal(ResourceString(Resource.String.orders_in_progress) + " SO1002", Text("textViewOrdersInProgress"));
         }
 
         [Fact]
@@ -93,7 +93,7 @@ namespace WarehouseManagement.Tests
                "scan code39 SO1002", "scan ean13 9301234000035");
 
             Assert.IsType<OrderPickingZebraActivity>(Device.Top);
-            AssertShown("toast", string.Format(CultureInfo.CurrentCulture, ResourceString(Resource.String.invalidSalesOrder), "9301234000035"));
+            AssertShown("toast", string.Format(CultureInfo.CurrentCulture, ResourceString(Resource.String.invalid_sales_order), "9301234000035"));
             Assert.DoesNotContain(Device.Messages, m => m.Contains("SO1002"));
             AssertShown("toast", "Scanner: Waiting");
         }
