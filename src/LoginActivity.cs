@@ -30,10 +30,10 @@ namespace WarehouseManagement
         {
             base.OnCreate(savedInstanceState);
 
-            Button loginOnClick = FindViewById<Button>(Resource.Id.ButtonLogin);
-            loginOnClick.Click += LoginOnClick;
-            Button cancelOnClick = FindViewById<Button>(Resource.Id.ButtonCancel);
-            cancelOnClick.Click += CancelOnClick;
+            Button loginButton = FindViewById<Button>(Resource.Id.ButtonLogin);
+            loginButton.Click += LoginOnClick;
+            Button cancelButton = FindViewById<Button>(Resource.Id.ButtonCancel);
+            cancelButton.Click += CancelOnClick;
 
             // SQLite
             db = new SQLite.SQLiteConnection(ApplicationVariables.DbPath);

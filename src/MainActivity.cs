@@ -31,26 +31,26 @@ namespace WarehouseManagement
         {
             base.OnCreate(savedInstanceState);
 
-            Button loginOnClick = FindViewById<Button>(Resource.Id.ButtonLogin);
-            loginOnClick.Click += LoginOnClick;
+            Button loginButton = FindViewById<Button>(Resource.Id.ButtonLogin);
+            loginButton.Click += LoginOnClick;
 
             // The button label follows the in-memory login flag, so after a process restart it
             // reads as logged out even though preferences still hold a user.
             if (ApplicationVariables.IsLoggedIn == true)
             {
-                loginOnClick.Text = Resources.GetString(Resource.String.logout);
+                loginButton.Text = Resources.GetString(Resource.String.logout);
             }
             else
             {
-                loginOnClick.Text = Resources.GetString(Resource.String.login);
+                loginButton.Text = Resources.GetString(Resource.String.login);
             }
 
 
-            Button orderPickingOnClick = FindViewById<Button>(Resource.Id.ButtonOrderPicking);
-            orderPickingOnClick.Click += OrderPickingOnClick;
+            Button orderPickingButton = FindViewById<Button>(Resource.Id.ButtonOrderPicking);
+            orderPickingButton.Click += OrderPickingOnClick;
 
-            Button settingsOnClick = FindViewById<Button>(Resource.Id.ButtonSettings);
-            settingsOnClick.Click += SettingsOnClick;
+            Button settingsButton = FindViewById<Button>(Resource.Id.ButtonSettings);
+            settingsButton.Click += SettingsOnClick;
 
             TextView locationText = FindViewById<TextView>(Resource.Id.textViewMainLocation);
             TextView versionText = FindViewById<TextView>(Resource.Id.textViewMainVersion);
@@ -124,9 +124,9 @@ namespace WarehouseManagement
                 ApplicationVariables.IsLoggedIn = false;
                 ApplicationVariables.LoggedInUser = string.Empty;
                 // Restarting this activity redraws the button label and hides the logged-in text.
-                using (var loginScreenIntent = new Intent(this, typeof(MainActivity)))
+                using (var mainIntent = new Intent(this, typeof(MainActivity)))
                 {
-                    StartActivity(loginScreenIntent);
+                    StartActivity(mainIntent);
                 }
             }
             else
