@@ -31,7 +31,7 @@ namespace WarehouseManagement
         private Button                              buttonGetUpdateQty;
         private TextView                            tvSalesOrderDate;
         private Switch                              switchFastMode;
-        private string                              aPIKeyValue;
+        private string                              apiKeyValue;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -68,13 +68,12 @@ namespace WarehouseManagement
 
             switchFastMode      = FindViewById<Switch>(Resource.Id.switch_FastMode);
 
-            var lvListView      = FindViewById<ListView>(Resource.Id.listView_SalesOrderItems);
-            lvSalesOrderItems   = lvListView;
+            lvSalesOrderItems   = FindViewById<ListView>(Resource.Id.listView_SalesOrderItems);
 
 
             var prefs           = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
             serverNameValue     = prefs.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
-            aPIKeyValue         = prefs.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
+            apiKeyValue         = prefs.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
 
             var statusTextView  = FindViewById<TextView>(Resource.Id.loggedIn);
 
@@ -90,7 +89,7 @@ namespace WarehouseManagement
             // Each activity instance opens its own connection to the shared database file.
             // CreateTable leaves an existing table and its rows in place.
             db      = new SQLite.SQLiteConnection(ApplicationVariables.DbPath);
-            db.CreateTable<WarehouseManagement.Classes.SalesOrderLineItem>();
+            db.CreateTable<SalesOrderLineItem>();
 
             LoadSalesOrderDetails();
         }
@@ -99,13 +98,13 @@ namespace WarehouseManagement
         {
             // new Uri throws unless the server preference holds an absolute URI. The empty-string
             // default set in OnCreate would fail here.
-            using (var o = new SalesOrderWebService(new Uri(serverNameValue)))
+            using (var service = new SalesOrderWebService(new Uri(serverNameValue)))
             {
                 // A failed call is shown, and the lines stay as they were last loaded.
                 TClearSOHeaderDetails orderDetails;
                 try
                 {
-                    orderDetails    = o.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                    orderDetails    = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), apiKeyValue);
                 }
                 catch (Exception)
                 {
@@ -119,12 +118,12 @@ namespace WarehouseManagement
 
                 foreach (var l in orderDetails.Lines)
                 {
-                    var line        = new WarehouseManagement.Classes.SalesOrderLineItem()
+                    var line        = new SalesOrderLineItem()
                     {
                         Code        = l.Item,
                         Description = l.ItemDescription,
                         Bin         = string.Empty,
-                        Qty         = (double) (l.QtyOrdered),
+                        Qty         = l.QtyOrdered,
                         SalesOrder  = orderDetails.Code,
                         Barcode     = l.Barcode,
                         Line        = l.Line
@@ -134,18 +133,18 @@ namespace WarehouseManagement
                     // it exists, the stored Id and picked progress are copied onto the fresh
                     // server line, so picking survives a reload. The server's quantity and
                     // description are refreshed in memory only and are not written back here.
-                    var x        = db.Table<SalesOrderLineItem>().Where(s => s.SalesOrder == orderDetails.Code && s.Code == l.Item && s.Line == l.Line).FirstOrDefault();
+                    var storedLine  = db.Table<SalesOrderLineItem>().Where(s => s.SalesOrder == orderDetails.Code && s.Code == l.Item && s.Line == l.Line).FirstOrDefault();
 
-                    if (x == null)
+                    if (storedLine == null)
                     {
                         db.Insert(line);
                         db.Update(line);
                     }
                     else
                     {
-                        line.Id = x.Id;
-                        line.Picked     = x.Picked;
-                        line.PickedQty  = x.PickedQty;
+                        line.Id         = storedLine.Id;
+                        line.Picked     = storedLine.Picked;
+                        line.PickedQty  = storedLine.PickedQty;
                     }
 
                     linesList.Lines.Add(line);
@@ -177,13 +176,13 @@ namespace WarehouseManagement
         private void ItemSelected(object sender, EventArgs eventArgs)
         {
             // If they've entered a value in the box and left the focus on barcode this shouldn't even fire.
-            var CurrentQty = textViewQty.Text;
+            var currentQty = textViewQty.Text;
 
             // The lookup only runs while the quantity box is empty and the barcode box is not.
             // FocusChange fires both when the barcode box gains focus and when it loses it, so an
             // empty barcode box is not looked up and a typed quantity stops a second lookup from
             // overwriting it.
-            if(string.IsNullOrEmpty(CurrentQty) && !string.IsNullOrEmpty(textViewBarcode.Text))
+            if(string.IsNullOrEmpty(currentQty) && !string.IsNullOrEmpty(textViewBarcode.Text))
             {
                 var itemFound = false;
 
@@ -229,13 +228,12 @@ namespace WarehouseManagement
                             textViewQty.Text = Resources.GetString(Resource.String.quantity_1);
 
                             // Now update it in the database...just in case somebody decides to scan an item, not pick it and then choose another sales order.
-                            var s = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.Id == currentItem.Id);
-                            var o = s.FirstOrDefault();
+                            var storedLine = db.Table<SalesOrderLineItem>().Where(s => s.Id == currentItem.Id).FirstOrDefault();
 
-                            if (o != null)
+                            if (storedLine != null)
                             {
-                                o.PickedQty = currentItem.PickedQty;
-                                db.Update(o);
+                                storedLine.PickedQty = currentItem.PickedQty;
+                                db.Update(storedLine);
                             }
 
                             // This runs ItemPicked at once, while the barcode box still holds the
@@ -303,14 +301,13 @@ namespace WarehouseManagement
                     currentItem.PickedQty  += qty;
                     currentItem.Picked      = currentItem.PickedQty >= currentItem.Qty;
 
-                    var s = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.Id == currentItem.Id);
-                    var o = s.FirstOrDefault();
+                    var storedLine = db.Table<SalesOrderLineItem>().Where(s => s.Id == currentItem.Id).FirstOrDefault();
 
-                    if (o != null)
+                    if (storedLine != null)
                     {
-                        o.Picked    = currentItem.PickedQty >= currentItem.Qty;
-                        o.PickedQty = currentItem.PickedQty;
-                        db.Update(o);
+                        storedLine.Picked    = currentItem.PickedQty >= currentItem.Qty;
+                        storedLine.PickedQty = currentItem.PickedQty;
+                        db.Update(storedLine);
                     }
 
                     break;          
@@ -325,15 +322,15 @@ namespace WarehouseManagement
         private void FabOnClick(object sender, EventArgs eventArgs)
         {
             // Check to see if we've finished.
-            var s     = db.Table<WarehouseManagement.Classes.SalesOrderLineItem>().Where(s1 => s1.SalesOrder ==  tvSalesOrderNumber.Text || s1.SalesOrder == string.Empty);
+            var orderItems = db.Table<SalesOrderLineItem>().Where(s => s.SalesOrder ==  tvSalesOrderNumber.Text || s.SalesOrder == string.Empty);
 
             bool allPicked  = true;
 
-            foreach (var o in s)
+            foreach (var line in orderItems)
             {
                 // Only rows with a positive line number can block completion. Rows with Line 0 or
                 // below never count as unpicked.
-                if (o.Line > 0 && ! o.Picked)
+                if (line.Line > 0 && ! line.Picked)
                 {
                     allPicked = false;
                 }
@@ -348,9 +345,9 @@ namespace WarehouseManagement
                 // call that fails keeps the picking progress on the device.
                 try
                 {
-                    using (var c = new SalesOrderWebService(new Uri(serverNameValue)))
+                    using (var service = new SalesOrderWebService(new Uri(serverNameValue)))
                     {
-                        orderMarked = c.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
+                        orderMarked = service.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, apiKeyValue);
                     }
                 }
                 catch (Exception)
@@ -364,18 +361,18 @@ namespace WarehouseManagement
                     return;
                 }
 
-                foreach (var o in s)
+                foreach (var line in orderItems)
                 {
-                    db.Delete<WarehouseManagement.Classes.SalesOrderLineItem>(o.Id);
-                    db.Update(o);
+                    db.Delete<SalesOrderLineItem>(line.Id);
+                    db.Update(line);
                 }
 
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_picked_user_will_be_returned_to_order_list), Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.ok), (View.IOnClickListener)null).Show();
 
                 // The order list is then opened as a new activity.
-                using (var newActivity = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
+                using (var nextIntent = new Android.Content.Intent(this, typeof(OrderPickingActivity)))
                 {
-                    StartActivity(newActivity);
+                    StartActivity(nextIntent);
                 }
             }
             else

@@ -22,7 +22,7 @@ namespace WarehouseManagement
         private EditText textViewQty;
         private TextView tvSalesOrderNumber;
         private string serverNameValue;
-        private string aPIKeyValue;
+        private string apiKeyValue;
         private SQLiteConnection db;
         private Button buttonGetUpdateItem;
         private TextView tvSalesOrderDate;
@@ -40,7 +40,7 @@ namespace WarehouseManagement
             ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
             serverNameValue = prefs.GetString(Resources.GetString(Resource.String.preference_server_key),
                 string.Empty);
-            aPIKeyValue = prefs.GetString(Resources.GetString(Resource.String.preference_api_key),
+            apiKeyValue = prefs.GetString(Resources.GetString(Resource.String.preference_api_key),
                 string.Empty);
             var prefUsername = prefs.GetString(Resources.GetString(Resource.String.preference_username_key),
                 string.Empty);
@@ -92,7 +92,7 @@ namespace WarehouseManagement
                 TClearSOHeaderDetails orderDetails;
                 try
                 {
-                    orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), aPIKeyValue);
+                    orderDetails = service.ReturnSalesOrderDetails(Intent.GetStringExtra("SalesOrder"), apiKeyValue);
                 }
                 catch (Exception)
                 {
@@ -103,7 +103,7 @@ namespace WarehouseManagement
                 RunOnUiThread(() => tvSalesOrderNumber.Text = orderDetails.Code);
                 RunOnUiThread(() => tvSalesOrderDate.Text = orderDetails.DateOrdered.ToShortDateString());
 
-                SalesOrderLineItemData lineAndUomData = new SalesOrderLineItemData();
+                SalesOrderLineItemData linesList = new SalesOrderLineItemData();
 
                 foreach (TClearSOLineDetail line in orderDetails.Lines)
                 {
@@ -120,14 +120,14 @@ namespace WarehouseManagement
 
                     // A line is matched by order code, item code and line number, so two lines for
                     // the same item on one order keep separate progress.
-                    var result = db.Table<SalesOrderLineItem>()
+                    var storedLine = db.Table<SalesOrderLineItem>()
                         .Where(s => s.SalesOrder == orderDetails.Code
                                     && s.Code == line.Item
                                     && (s.Line == line.Line)).FirstOrDefault();
 
                     // New lines are stored with no progress; for known lines the stored Picked and
                     // PickedQty replace the server values, so a reload never resets progress.
-                    if (result==null)
+                    if (storedLine==null)
                     {
                         db.Insert(currentItem);
                         db.Update(currentItem);
@@ -136,20 +136,20 @@ namespace WarehouseManagement
                     {
                         // Copying Id makes later lookups by Id in ItemSelected and ItemPicked hit
                         // the stored row.
-                        currentItem.Id = result.Id;
-                        currentItem.Picked = result.Picked;
-                        currentItem.PickedQty = result.PickedQty;
+                        currentItem.Id = storedLine.Id;
+                        currentItem.Picked = storedLine.Picked;
+                        currentItem.PickedQty = storedLine.PickedQty;
                     }
 
-                    lineAndUomData.Lines.Add(currentItem);
+                    linesList.Lines.Add(currentItem);
                 }
 
                 // Sorting decides the order in which ItemSelected and ItemPicked scan the adapter,
                 // so the first matching line in sorted order is the one picked.
-                lineAndUomData.Lines.Sort(new SalesOrderLineItemHelper());
+                linesList.Lines.Sort(new SalesOrderLineItemHelper());
                 // The adapter is replaced on each reload, on the UI thread, so that it never changes
                 // while the loops in ItemSelected and ItemPicked run.
-                var adapter = new SalesOrderLineItemListViewAdapter(lineAndUomData.Lines);
+                var adapter = new SalesOrderLineItemListViewAdapter(linesList.Lines);
 
                 RunOnUiThread(delegate
                 {
@@ -211,13 +211,13 @@ namespace WarehouseManagement
                 {
                     textViewQty.Text = Resources.GetString(Resource.String.quantity_1);
 
-                    var result = db.Table<SalesOrderLineItem>()
+                    var storedLine = db.Table<SalesOrderLineItem>()
                                 .Where(s => s.Id == currentItem.Id).FirstOrDefault();
 
-                    if (result != null)
+                    if (storedLine != null)
                     {
-                        result.PickedQty = currentItem.PickedQty;
-                        db.Update(result);
+                        storedLine.PickedQty = currentItem.PickedQty;
+                        db.Update(storedLine);
                     }
 
                     buttonGetUpdateQty.CallOnClick();
@@ -285,15 +285,15 @@ namespace WarehouseManagement
                     currentItem.PickedQty += qty;
                     currentItem.Picked = currentItem.PickedQty >= currentItem.Qty;
 
-                    var result = db.Table<SalesOrderLineItem>()
+                    var storedLine = db.Table<SalesOrderLineItem>()
                         .Where(s => s.Id == currentItem.Id).FirstOrDefault();
-                    if (result!=null && result.Id == currentItem.Id)
+                    if (storedLine!=null && storedLine.Id == currentItem.Id)
                     {
                         // The stored Picked flag is what FabOnClick checks, so it must be
                         // recomputed from the updated PickedQty.
-                        result.Picked = currentItem.PickedQty >= currentItem.Qty;
-                        result.PickedQty = currentItem.PickedQty;
-                        db.Update(result);
+                        storedLine.Picked = currentItem.PickedQty >= currentItem.Qty;
+                        storedLine.PickedQty = currentItem.PickedQty;
+                        db.Update(storedLine);
                     }
 
                     itemFound = true;
@@ -349,9 +349,9 @@ namespace WarehouseManagement
             bool orderPicked = true;
             // The query is run again for each loop over orderItems, so the deletion below works on
             // freshly read rows.
-            foreach (var itemSelected in orderItems)
+            foreach (var line in orderItems)
             {
-                if (!itemSelected.Picked)
+                if (!line.Picked)
                 {
                     orderPicked = false;
                 }
@@ -369,7 +369,7 @@ namespace WarehouseManagement
                 {
                     using (SalesOrderWebService service = new SalesOrderWebService(new Uri(serverNameValue)))
                     {
-                        orderMarked = service.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, aPIKeyValue);
+                        orderMarked = service.MarkOrderPicked(tvSalesOrderNumber.Text, ApplicationVariables.LoggedInUser, apiKeyValue);
                     }
                 }
                 catch (Exception)
@@ -384,18 +384,18 @@ namespace WarehouseManagement
                     return;
                 }
 
-                foreach (var itemSelected in orderItems)
+                foreach (var line in orderItems)
                 {
-                    db.Delete<SalesOrderLineItem>(itemSelected.Id);
-                    db.Update(itemSelected);
+                    db.Delete<SalesOrderLineItem>(line.Id);
+                    db.Update(line);
                 }
 
                 Snackbar.Make(view, Resources.GetString(Resource.String.order_picked), Snackbar.LengthLong)
                     .SetAction(Resources.GetString(Resource.String.ok), (Android.Views.View.IOnClickListener)null).Show();
 
-                using (var startMenu = new Intent(this, typeof(OrderPickingZebraActivity)))
+                using (var nextIntent = new Intent(this, typeof(OrderPickingZebraActivity)))
                 {
-                    StartActivity(startMenu);
+                    StartActivity(nextIntent);
                 }
             }
             else
