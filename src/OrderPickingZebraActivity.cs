@@ -34,7 +34,7 @@ namespace WarehouseManagement
         /// Read once in OnCreate, so settings changed after that are not seen until the activity is
         /// created again.
         /// </summary>
-        private string aPIKeyValue = string.Empty;
+        private string apiKeyValue = string.Empty;
 
         private void ValidateAndLoadOrder()
         {
@@ -48,7 +48,7 @@ namespace WarehouseManagement
             ISharedPreferences mSharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Application.Context);
 
             serverNameValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_server_key), string.Empty);
-            aPIKeyValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
+            apiKeyValue = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_api_key), string.Empty);
             string loggedInUser = mSharedPreferences.GetString(Resources.GetString(Resource.String.preference_username_key), string.Empty);
 
             salesOrderNumber = FindViewById<EditText>(Resource.Id.editTextOrderPickingSalesOrderNumber);
@@ -92,7 +92,7 @@ namespace WarehouseManagement
 
 
             var saleOrderList = salesorders.ToList();
-            var saleOrderListFiltered = new System.Collections.Generic.List<string>() { };
+            var saleOrderListFiltered = new System.Collections.Generic.List<string>();
 
 
             // Several line items share one sales order, so each number is kept once in first-seen
@@ -163,7 +163,7 @@ namespace WarehouseManagement
             {
                 using (var salesOrderWebService = new SalesOrderWebService(new System.Uri(serverNameValue)))
                 {
-                    valid = salesOrderWebService.ValidateSalesOrder(salesOrderNumber.Text, aPIKeyValue);
+                    valid = salesOrderWebService.ValidateSalesOrder(salesOrderNumber.Text, apiKeyValue);
                 }
             }
             catch (System.Exception)

@@ -25,7 +25,7 @@ namespace WarehouseManagement
     {
         // General Settings
         EditText serverName;
-        EditText aPIKey;
+        EditText apiKeyText;
         CheckBox displayScannerDebug;
 
         // Barcode Settings
@@ -71,8 +71,8 @@ namespace WarehouseManagement
             serverName = FindViewById<EditText>(Resource.Id.editTextServerName);
             serverName.Text = serverUrl;
 
-            aPIKey = FindViewById<EditText>(Resource.Id.editTextAPIKey);
-            aPIKey.Text = apiKey;
+            apiKeyText = FindViewById<EditText>(Resource.Id.editTextAPIKey);
+            apiKeyText.Text = apiKey;
 
             displayScannerDebug = FindViewById<CheckBox>(Resource.Id.checkboxDebug);
             displayScannerDebug.Checked = showScannerDebug;
@@ -186,9 +186,8 @@ namespace WarehouseManagement
                     }
                 }
 
-                string apikey = aPIKey.Text;
                 editor.PutString(Resources.GetString(Resource.String.preference_server_key), trimmedUrl);
-                editor.PutString(Resources.GetString(Resource.String.preference_api_key), apikey);
+                editor.PutString(Resources.GetString(Resource.String.preference_api_key), apiKeyText.Text);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_displayScannerDebug_key), displayScannerDebug.Checked);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_code11Enabled_key), checkBoxCode11Enabled.Checked);
                 editor.PutBoolean(Resources.GetString(Resource.String.preference_code128Enabled_key), checkBoxCode128Enabled.Checked);
@@ -240,8 +239,6 @@ namespace WarehouseManagement
                     }
                 }
 
-                string apikey = aPIKey.Text;
-
                 // The server is contacted only when the platform reports internet access.
                 // Otherwise the network error message is shown instead.
                 if (Connectivity.NetworkAccess is NetworkAccess.Internet)
@@ -272,7 +269,6 @@ namespace WarehouseManagement
                 }
                 else
                 {
-                    canConnect = false;
                     Make(view, Resources.GetString(Resource.String.network_error), Android.Support.Design.Widget.Snackbar.LengthLong).SetAction(Resources.GetString(Resource.String.network_error_dismiss), (Android.Views.View.IOnClickListener)null).Show();
                 }
             }
