@@ -41,7 +41,7 @@ namespace WarehouseManagement
                 toolbar,
                 Resource.String.navigation_drawer_open,
                 Resource.String.navigation_drawer_close
-            ); ;
+            );
             drawer.AddDrawerListener(toggle);
             // Matches the toolbar icon to the drawer's current open or closed state.
             toggle.SyncState();

@@ -82,11 +82,11 @@ namespace WarehouseManagement
             // Every stored line item is read, and each sales order number is kept once, in the
             // order it was first seen. For example, rows for A, A, B give "A,B". With no rows, the
             // label shows the heading followed by nothing.
-            IEnumerable<SalesOrderLineItem> distinct = db.Table<SalesOrderLineItem>().Select(s => s);
-            List<SalesOrderLineItem> distinctList = distinct.ToList();
+            IEnumerable<SalesOrderLineItem> lines = db.Table<SalesOrderLineItem>().Select(s => s);
+            List<SalesOrderLineItem> lineList = lines.ToList();
             List<string> uniqueSalesOrderList = new List<string>();
 
-            foreach(SalesOrderLineItem s in distinctList)
+            foreach(SalesOrderLineItem s in lineList)
             {
                 if (uniqueSalesOrderList.IndexOf(s.SalesOrder) < 0)
                 {

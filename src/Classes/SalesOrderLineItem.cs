@@ -58,20 +58,20 @@ namespace WarehouseManagement.Classes
         /// </summary>
         public string GenerateKey()
         {
-            var binkey = string.Empty;
-            var code = string.Empty;
+            var binKey = string.Empty;
+            var codeKey = string.Empty;
             if (Bin != null)
             {
-                binkey = Bin.PadRight(10);
+                binKey = Bin.PadRight(10);
             }
             if (Code != null)
             {
-                code = Code.PadRight(30);
+                codeKey = Code.PadRight(30);
             }
             if (!Picked)
             {
                 //Key for unpicked item
-                return "0" + binkey + code;
+                return "0" + binKey + codeKey;
             }
             //Key for picked item
             return "1";

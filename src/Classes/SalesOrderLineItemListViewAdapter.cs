@@ -32,8 +32,8 @@ namespace WarehouseManagement.Classes
                 {
                     if (!line.Picked)
                     {
-                        var ctn = line.Qty - line.PickedQty;
-                        unpicked += Convert.ToInt32(Math.Truncate(ctn));
+                        var remaining = line.Qty - line.PickedQty;
+                        unpicked += Convert.ToInt32(Math.Truncate(remaining));
                     }
 
                 }

@@ -1,5 +1,4 @@
 using Android.App;
-using Android.Content;
 using Android.Widget;
 
 namespace WarehouseManagement.Classes
@@ -10,11 +9,7 @@ namespace WarehouseManagement.Classes
         {
             // Uses the application context, so it works without an activity reference. Shown with
             // long duration.
-            Context context = Application.Context;
-            var text = message;
-            var duration = ToastLength.Long;
-
-            Toast.MakeText(context, text, duration).Show();
+            Toast.MakeText(Application.Context, message, ToastLength.Long).Show();
         }
     }
 }

@@ -336,7 +336,7 @@ namespace Symbol.XamarinEMDK.Barcode
             {
                 var body = barcode.Substring(0, Math.Max(0, barcode.Length - 1));
                 if (body.Length == 0 || body.Any(c => Code39Characters.IndexOf(c) < 0)
-                    || Code39Characters[body.Sum(c => Code39Characters.IndexOf(c)) % 43] != barcode[barcode.Length - 1])
+                    || Code39Characters[body.Sum(c => Code39Characters.IndexOf(c)) % Code39Characters.Length] != barcode[barcode.Length - 1])
                 {
                     return null;
                 }
